@@ -1,0 +1,636 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+
+    public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
+
+        private static global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult Read(global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the
+            // loop.
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        // Unknown field numbers are not dropped. They are kept as extension data
+                        // on the instance, and AppendExtensionData in the matching Write puts them
+                        // back on the wire. This lets a message pass through an older build
+                        // without losing fields.
+                        if(instance == null) { instance = new global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult();
+                                // NoteObject registers the new instance with the reader as soon as
+                                // it is created, before any field is assigned. The instance is
+                                // only created when the first field arrives, or at the end of the
+                                // method for an empty message.
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            // Id is read as int32 and assigned directly. A repeated field 1
+                            // overwrites the earlier value.
+                            int num1 = source.ReadInt32();
+                            instance.Id = num1;
+                            continue;
+                        }
+                }
+            }
+            // A message with no fields at all still returns a fresh instance, so callers never get
+            // null back when they pass null in. When an existing instance is passed in, fields are
+            // merged into it, and any field that is absent keeps its current value.
+            if (instance == null) {
+                instance = new global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult instance, global::ProtoBuf.ProtoWriter dest) {
+            // Only the exact type is written. A subclass instance throws rather than being
+            // serialized silently as its base, because the layout here has no slot for subtype
+            // data.
+            if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult), instance.GetType());
+            global::System.Collections.Generic.List<ulong> _tmp2 = instance.Guid;;
+            if (_tmp2 != null)
+            {
+                global::System.Collections.Generic.List<ulong> list = _tmp2;
+                foreach(var item in list)
+                {
+                    // Every Guid gets its own field header (unpacked). Three guids therefore cost
+                    // three headers rather than one length prefix. A null list writes nothing, and
+                    // so does an empty one.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
+                }
+            }
+            string _tmp3 = instance.Ip;;
+            if (_tmp3 != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(_tmp3, dest);
+            }
+            int _tmp4 = instance.Port;;
+            // Port and AuthKey are written even when they are zero. Their headers are always
+            // present, unlike the strings, which are skipped when null.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
+            uint _tmp5 = instance.AuthKey;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(_tmp5, dest);
+            // Extension data is appended last. Unknown fields kept from an earlier read therefore
+            // follow the known fields 1 to 4.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::LuaMessage.LuaMsg_Lobby2Client_MatchResult Read(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            global::ProtoBuf.WireType t = source.WireType;
+                            global::System.Collections.Generic.List<ulong> list = instance.Guid ?? new global::System.Collections.Generic.List<ulong>();
+                            // A packed list arrives as one length-delimited field holding
+                            // back-to-back varints, and a plain repeated field sends one varint
+                            // per header. Both forms are accepted here, so a peer may send either
+                            // one, even though the writer above only emits the unpacked form.
+                            if (t == global::ProtoBuf.WireType.String)
+                            {
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                // HasSubValue reports false once the sub-item's length is used up.
+                                // That bounds the loop to the packed block. For example, a 3-byte
+                                // block holding the varints 1, 2 and 3 yields three elements.
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                    list.Add(source.ReadUInt64());
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            }
+                            else
+                            {
+                                // In the unpacked form the header for the first element has
+                                // already been read. The do/while reads that first value, then
+                                // keeps reading while the next header carries the same field
+                                // number. The loop stops at the first different field, which the
+                                // outer loop then handles.
+                                var fieldNumber = source.FieldNumber;
+                                do
+                                    list.Add(source.ReadUInt64());
+                                while (source.TryReadFieldHeader(fieldNumber));
+                            }
+                            continue;
+                        }
+                    case 2: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            // Only a non-null string overwrites Ip. When merging into an existing
+                            // instance, a null read result leaves the previous value in place.
+                            string _tmp2 = source.ReadString();;
+                            if (_tmp2 != null)
+                                instance.Ip = _tmp2;
+                            continue;
+                        }
+                    case 3: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num1 = source.ReadInt32();
+                            instance.Port = num1;
+                            continue;
+                        }
+                    case 4: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            // AuthKey is read as uint32. Wire values outside that range are
+                            // handled by the reader rather than by this code.
+                            uint num2 = source.ReadUInt32();
+                            instance.AuthKey = num2;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult), instance.GetType());
+            string _tmp2 = instance.Msg;;
+            if (_tmp2 != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(_tmp2, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult Read(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            // As with the other strings, a null result leaves Msg untouched when
+                            // merging.
+                            string _tmp2 = source.ReadString();;
+                            if (_tmp2 != null)
+                                instance.Msg = _tmp2;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest), instance.GetType());
+            int _tmp2 = instance.Id;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
+            string _tmp3 = instance.Name;;
+            if (_tmp3 != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(_tmp3, dest);
+            }
+            string _tmp4 = instance.Email;;
+            if (_tmp4 != null)
+            {
+                // An empty Email is omitted as well as a null one. After a round trip an empty
+                // Email therefore comes back unchanged from whatever the target instance already
+                // held, which is null for a fresh object. Name, by contrast, is written even when
+                // it is empty.
+                if(_tmp4 != "")
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(_tmp4, dest);
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest Read(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num1 = source.ReadInt32();
+                            instance.Id = num1;
+                            continue;
+                        }
+                    case 2: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            string _tmp2 = source.ReadString();;
+                            if (_tmp2 != null)
+                                instance.Name = _tmp2;
+                            continue;
+                        }
+                    case 3: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            string _tmp3 = source.ReadString();;
+                            if (_tmp3 != null)
+                                instance.Email = _tmp3;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady), instance.GetType());
+            string _tmp2 = instance.Msg;;
+            if (_tmp2 != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(_tmp2, dest);
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady Read(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            string _tmp2 = source.ReadString();;
+                            if (_tmp2 != null)
+                                instance.Msg = _tmp2;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel), instance.GetType());
+            int _tmp2 = instance.Id;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
+            string _tmp3 = instance.Mark;;
+            if (_tmp3 != null)
+            {
+                // Mark follows the same rule as Email above: both null and "" produce no field 2.
+                // Only a non-empty Mark reaches the wire.
+                if(_tmp3 != "")
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(_tmp3, dest);
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel Read(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num1 = source.ReadInt32();
+                            instance.Id = num1;
+                            continue;
+                        }
+                    case 2: {
+                            if (instance == null) {
+                                instance = new global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            string _tmp2 = source.ReadString();;
+                            if (_tmp2 != null)
+                                instance.Mark = _tmp2;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+
+        private static void Write(global::ServerMessage.Msg_Battle2Lobby_BattleFinish instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish), instance.GetType());
+            ulong _tmp2 = instance.UserGuid;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64(_tmp2, dest);
+            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum _tmp3 = instance.BattleResult;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            // The enum is mapped member by member rather than cast. Fail goes out as 0 and Success
+            // as 1, and any other numeric value throws before anything further is written. The
+            // header for field 2 has already been emitted by then.
+            switch(_tmp3)
+            {
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _tmp3);
+                    break;
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+            }
+
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::ServerMessage.Msg_Battle2Lobby_BattleFinish Read(global::ServerMessage.Msg_Battle2Lobby_BattleFinish instance, global::ProtoBuf.ProtoReader source) {
+            // The local is declared outside the loop. If field 2 appears twice, the last value
+            // read wins. If field 2 is absent, BattleResult is never assigned and keeps the
+            // instance's current value.
+            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum _tmp3 = default(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum);
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::ServerMessage.Msg_Battle2Lobby_BattleFinish(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_BattleFinish();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            ulong num1 = source.ReadUInt64();
+                            // UserGuid is overwritten each time field 1 appears, so the last
+                            // occurrence wins.
+                            instance.UserGuid = num1;
+                            continue;
+                        }
+                    case 2: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_BattleFinish();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int value = source.ReadInt32();
+                            // Only 0 and 1 are accepted from the wire. Any other integer, such as
+                            // 2 or -1, throws instead of producing an undefined enum value.
+                            switch (value) {
+                                default:
+                                    source.ThrowEnumException(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum), value);
+                                    break;
+                                case 0:
+                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail;
+                                    break;
+                                case 1:
+                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
+                                    break;
+                            }
+                            instance.BattleResult = _tmp3;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::ServerMessage.Msg_Battle2Lobby_BattleFinish();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        /// <summary>
+        /// When the enum is serialized on its own, it is wrapped as field 1 with the same 0/1
+        /// mapping. Values outside the mapping throw.
+        /// </summary>
+        private static void Write(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum instance, global::ProtoBuf.ProtoWriter dest) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch(instance)
+            {
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
+                    break;
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+            }
+
+        }
+        private static global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum Read(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum instance, global::ProtoBuf.ProtoReader source) {
+            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum result = default(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum);
+            // The standalone reader ignores the instance argument and returns a value decoded from
+            // the current field. Values other than 0 and 1 throw, and the initial default is only
+            // returned after that throw path.
+            int value = source.ReadInt32();
+            switch (value) {
+                default:
+                    source.ThrowEnumException(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum), value);
+                    break;
+                case 0:
+                    result = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail;
+                    break;
+                case 1:
+                    result = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
+                    break;
+            }
+            return result;
+        }
+        private static void Write(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult), instance.GetType());
+            int _tmp2 = instance.RoomId;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
+            bool _tmp3 = instance.IsSuccess;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            // IsSuccess is always written, including false. The reader will therefore always see
+            // field 2 from this writer.
+            global::ProtoBuf.ProtoWriter.WriteBoolean(_tmp3, dest);
+            int _tmp4 = instance.BattleId;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
+            global::System.Collections.Generic.List<global::ServerMessage.Msg_User> _tmp5 = instance.Users;;
+            if (_tmp5 != null)
+            {
+                global::System.Collections.Generic.List<global::ServerMessage.Msg_User> list = _tmp5;
+                foreach(var item in list)
+                {
+                    // Each user goes out as its own length-delimited field 4. StartSubItem
+                    // reserves the length prefix and EndSubItem fills it in once the nested user
+                    // bytes are known. A null list writes no users.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+                    var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult Read(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num1 = source.ReadInt32();
+                            instance.RoomId = num1;
+                            continue;
+                        }
+                    case 2: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            // Any non-zero varint decodes as true, per the protobuf bool encoding.
+                            bool num2 = source.ReadBoolean();
+                            instance.IsSuccess = num2;
+                            continue;
+                        }
+                    case 3: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num3 = source.ReadInt32();
+                            instance.BattleId = num3;
+                            continue;
+                        }
+                    case 4: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            global::System.Collections.Generic.List<global::ServerMessage.Msg_User> list = instance.Users ?? new global::System.Collections.Generic.List<global::ServerMessage.Msg_User>();
+                            var fieldNumber = source.FieldNumber;
+                            do {
+                                // Each repeated field 4 carries one user inside its own length
+                                // prefix. The sub-item must be closed with EndSubItem before the
+                                // next header is tried, or the reader would be left inside the
+                                // previous user's bytes.
+                                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                                // The nested read always starts from null, so every user becomes a
+                                // new object. Nothing is merged into an existing list entry.
+                                global::ServerMessage.Msg_User user = Read((global::ServerMessage.Msg_User)null, source);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(user);
+                            } while (source.TryReadFieldHeader(fieldNumber));
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+        private static void Write(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult instance, global::ProtoBuf.ProtoWriter dest) {
+            if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult), instance.GetType());
+            ulong _tmp2 = instance.Guid;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            // Guid is an unsigned 64-bit varint. Values up to 127 take one byte and the largest
+            // values take ten.
+            global::ProtoBuf.ProtoWriter.WriteUInt64(_tmp2, dest);
+            int _tmp3 = instance.RoomId;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp3, dest);
+            // RoomState travels as a plain int32 with no enum mapping. Any value, including
+            // negatives, passes through unchecked. A negative int32 is encoded as a ten-byte
+            // varint.
+            int _tmp4 = instance.RoomState;;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult Read(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult instance, global::ProtoBuf.ProtoReader source) {
+            int num;
+            while ((num = source.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    default:
+                        if(instance == null) { instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    case 1: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            ulong num1 = source.ReadUInt64();
+                            instance.Guid = num1;
+                            continue;
+                        }
+                    case 2: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num2 = source.ReadInt32();
+                            instance.RoomId = num2;
+                            continue;
+                        }
+                    case 3: {
+                            if (instance == null) {
+                                instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                            }
+                            int num3 = source.ReadInt32();
+                            instance.RoomState = num3;
+                            continue;
+                        }
+                }
+            }
+            if (instance == null) {
+                instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            return instance;
+        }
+    }

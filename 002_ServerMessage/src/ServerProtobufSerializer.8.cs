@@ -1,0 +1,949 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using ClientLobbyCSharpMessage;
+using ClientLobbyLuaMessage;
+
+public sealed partial class ServerProtobufSerializer : TypeModel
+{
+    /// <summary>
+    /// Merges fields from the reader into a, or into a new instance when a is null, until
+    /// ReadFieldHeader returns 0 at the end of the message. It never returns null. A message with
+    /// no fields still yields a fresh instance holding default values. When a field number repeats,
+    /// the last value read wins.
+    /// </summary>
+    private static ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData Read(ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            // The instance is created only when the first field arrives, and it is
+                            // registered with NoteObject before any value is stored. This lets the
+                            // reader's object tracking refer to it while it is still being filled.
+                            // The same create-and-note block guards every path below so that a is
+                            // non-null before it is touched.
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        ulong value = b.ReadUInt64();
+                        a.UserGuid = value;
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value2 = b.ReadInt32();
+                        a.Rank = value2;
+                        continue;
+                    }
+                    case 3:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value3 = b.ReadInt32();
+                        a.TribeId = value3;
+                        continue;
+                    }
+                    case 4:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        // If ReadString returns null, the property keeps its current value and is
+                        // not overwritten. This matters when merging into an existing instance.
+                        string text = b.ReadString();
+                        if (text != null)
+                        {
+                            a.UserName = text;
+                            continue;
+                        }
+                        continue;
+                    }
+                    case 5:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value4 = b.ReadInt32();
+                        a.TeamType = value4;
+                        continue;
+                    }
+                    case 6:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value5 = b.ReadInt32();
+                        a.CurLv = value5;
+                        continue;
+                    }
+                    case 7:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value6 = b.ReadInt32();
+                        a.TalentCardId = value6;
+                        continue;
+                    }
+                    case 8:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value7 = b.ReadInt32();
+                        a.DieTimes = value7;
+                        continue;
+                    }
+                    case 9:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value8 = b.ReadInt32();
+                        a.EliminateMerNum = value8;
+                        continue;
+                    }
+                    case 10:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value9 = b.ReadInt32();
+                        a.ForceType = value9;
+                        continue;
+                    }
+                    case 11:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        // BattleTime is read as an unsigned 32-bit varint. The writer side must
+                        // use WriteUInt32 with the same field number, or values at and above 2^31
+                        // will not survive the round trip.
+                        uint value10 = b.ReadUInt32();
+                        a.BattleTime = value10;
+                        continue;
+                    }
+                    case 12:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value11 = b.ReadInt32();
+                        a.Res = value11;
+                        continue;
+                    }
+                }
+                // Any field number that is not 1 to 12 lands here. Its raw bytes are kept as
+                // extension data on the object instead of being dropped, so they can be written
+                // back out by AppendExtensionData when the message is serialized again.
+                if (a == null)
+                {
+                    ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        // Reached when the message ended before any field created the instance, for example with a
+        // zero-length payload.
+        if (a == null)
+        {
+            ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes the pong. Both timestamps are always emitted as signed 64-bit varints, even when they
+    /// are zero. A negative value takes ten bytes on the wire because it is not zigzag-encoded.
+    /// Extension data kept from an earlier read is appended last, after the known fields.
+    /// </summary>
+    private static void Write(ClientLobbyCSharpMessage.Msg_Pong a, ProtoWriter b)
+    {
+        // Only the exact type is accepted. A derived instance throws instead of being written as
+        // its base type, because fields added by the subclass would otherwise be lost without any
+        // error.
+        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_Pong))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_Pong), a.GetType());
+        }
+        long sendPingTime = a.SendPingTime;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt64(sendPingTime, b);
+        long sendPongTime = a.SendPongTime;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteInt64(sendPongTime, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Same merge loop as the other readers. Field 1 maps to SendPingTime and field 2 to
+    /// SendPongTime, matching the field numbers used in Write.
+    /// </summary>
+    private static ClientLobbyCSharpMessage.Msg_Pong Read(ClientLobbyCSharpMessage.Msg_Pong a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        long value = b.ReadInt64();
+                        a.SendPingTime = value;
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        long value2 = b.ReadInt64();
+                        a.SendPongTime = value2;
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Guid is always written. Name is skipped only when it is null, so an empty string still goes
+    /// out as field 2 with a length of zero.
+    /// </summary>
+    private static void Write(ClientLobbyCSharpMessage.Msg_RoleInfo a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_RoleInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_RoleInfo), a.GetType());
+        }
+        ulong guid = a.Guid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(guid, b);
+        string name = a.Name;
+        if (name != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteString(name, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// A Name field that is missing or null leaves the existing Name unchanged.
+    /// </summary>
+    private static ClientLobbyCSharpMessage.Msg_RoleInfo Read(ClientLobbyCSharpMessage.Msg_RoleInfo a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        ulong value = b.ReadUInt64();
+                        a.Guid = value;
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string text = b.ReadString();
+                        if (text != null)
+                        {
+                            a.Name = text;
+                            continue;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Version is omitted when it is null or empty. A reader therefore sees no field 2 at all and
+    /// keeps whatever Version its target instance already had, rather than receiving an empty
+    /// string. AuthKey is always written as an unsigned 32-bit varint.
+    /// </summary>
+    private static void Write(ClientLobbyCSharpMessage.Msg_ShakeHands a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_ShakeHands))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_ShakeHands), a.GetType());
+        }
+        uint authKey = a.AuthKey;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt32(authKey, b);
+        string version = a.Version;
+        if (version != null && version != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteString(version, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Field 1 maps to AuthKey (uint) and field 2 to Version. Both must keep the same numbers and
+    /// wire types as in Write.
+    /// </summary>
+    private static ClientLobbyCSharpMessage.Msg_ShakeHands Read(ClientLobbyCSharpMessage.Msg_ShakeHands a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        uint value = b.ReadUInt32();
+                        a.AuthKey = value;
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string text = b.ReadString();
+                        if (text != null)
+                        {
+                            a.Version = text;
+                            continue;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Result is always written, so a result of 0 is present on the wire and is never implied by
+    /// absence.
+    /// </summary>
+    private static void Write(ClientLobbyCSharpMessage.Msg_ShakeHandsRet a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_ShakeHandsRet))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_ShakeHandsRet), a.GetType());
+        }
+        int result = a.Result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(result, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyCSharpMessage.Msg_ShakeHandsRet Read(ClientLobbyCSharpMessage.Msg_ShakeHandsRet a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                // With a single known field, the check is a plain comparison. Every other field
+                // number goes into extension data.
+                if (num != 1)
+                {
+                    if (a == null)
+                    {
+                        ClientLobbyCSharpMessage.Msg_ShakeHandsRet created = new ClientLobbyCSharpMessage.Msg_ShakeHandsRet();
+                        ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+                }
+                if (a == null)
+                {
+                    ClientLobbyCSharpMessage.Msg_ShakeHandsRet created = new ClientLobbyCSharpMessage.Msg_ShakeHandsRet();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                int value = b.ReadInt32();
+                a.Result = value;
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyCSharpMessage.Msg_ShakeHandsRet created = new ClientLobbyCSharpMessage.Msg_ShakeHandsRet();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Writes the talent page. TribeId is always written, even when zero. TalentPage is written
+    /// unpacked, with a separate field-2 header in front of every element, in list order. A null
+    /// list writes no field 2 at all, and an empty list writes the same bytes as a null one, so the
+    /// reader cannot tell the two apart.
+    /// </summary>
+    private static void Write(ClientLobbyCSharpMessage.Msg_TalentPageStruct a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_TalentPageStruct))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_TalentPageStruct), a.GetType());
+        }
+        int tribeId = a.TribeId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(tribeId, b);
+        System.Collections.Generic.List<int> talentPage = a.TalentPage;
+        if (talentPage != null)
+        {
+            // Each element gets its own header because the reader's unpacked branch expects
+            // exactly this layout. If this switched to packed output, the packed branch of the
+            // reader would have to handle it, and so would any other peer that reads field 2.
+            using (System.Collections.Generic.List<int>.Enumerator enumerator = talentPage.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    int current = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                    ProtoWriter.WriteInt32(current, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Reads a talent page and accepts both repeated encodings of field 2: one varint per field
+    /// header, or a packed length-delimited block. Values are appended, so when the reader merges
+    /// into an existing instance the new entries go after the ones already in TalentPage.
+    /// </summary>
+    private static ClientLobbyCSharpMessage.Msg_TalentPageStruct Read(ClientLobbyCSharpMessage.Msg_TalentPageStruct a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value = b.ReadInt32();
+                        a.TribeId = value;
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        System.Collections.Generic.List<int> talentPage = a.TalentPage;
+                        if (talentPage == null)
+                        {
+                            talentPage = new System.Collections.Generic.List<int>();
+                        }
+                        // A wire type other than String means the unpacked form. The first value
+                        // is read under the header already consumed, and TryReadFieldHeader keeps
+                        // going only while the very next header carries the same field number. A
+                        // field 2 that comes back after another field starts a new pass through
+                        // this case and appends again.
+                        if (b.WireType != WireType.String)
+                        {
+                            int fieldNumber = b.FieldNumber;
+                            do
+                            {
+                                int item = b.ReadInt32();
+                                talentPage.Add(item);
+                            }
+                            while (b.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            // The packed form is one length-delimited item whose payload is a run
+                            // of varints. HasSubValue stops at the end of that payload, and
+                            // EndSubItem checks that exactly the declared length was consumed. An
+                            // empty packed block adds nothing.
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            {
+                                int item2 = b.ReadInt32();
+                                talentPage.Add(item2);
+                            }
+                            ProtoReader.EndSubItem(token, b);
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Both fields are always written. IsAccpet is encoded as a varint 0 or 1 under field 2.
+    /// </summary>
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request), a.GetType());
+        }
+        ulong sendInviteGuid = a.SendInviteGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(sendInviteGuid, b);
+        bool isAccpet = a.IsAccpet;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(isAccpet, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                // Field 1 maps to SendInviteGuid and field 2 to IsAccpet. Anything else is kept as
+                // extension data. The branch order is irrelevant because each field number reaches
+                // exactly one branch.
+                if (num != 1)
+                {
+                    if (num != 2)
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        b.AppendExtensionData(a);
+                        continue;
+                    }
+                    if (a == null)
+                    {
+                        ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
+                        ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    bool value = b.ReadBoolean();
+                    a.IsAccpet = value;
+                    continue;
+                }
+                else
+                {
+                    if (a == null)
+                    {
+                        ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
+                        ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    ulong value2 = b.ReadUInt64();
+                    a.SendInviteGuid = value2;
+                    continue;
+                }
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// QuestionId is always written. Answer is skipped only when it is null, so an empty answer is
+    /// still sent as a zero-length field 2.
+    /// </summary>
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion), a.GetType());
+        }
+        int questionId = a.QuestionId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(questionId, b);
+        string answer = a.Answer;
+        if (answer != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteString(answer, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// A null string from the reader leaves Answer unchanged. An empty string replaces it.
+    /// </summary>
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        int value = b.ReadInt32();
+                        a.QuestionId = value;
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string text = b.ReadString();
+                        if (text != null)
+                        {
+                            a.Answer = text;
+                            continue;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// TeamType is always written, including when it is zero.
+    /// </summary>
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request), a.GetType());
+        }
+        int teamType = a.TeamType;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(teamType, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (num != 1)
+                {
+                    if (a == null)
+                    {
+                        ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request();
+                        ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                int value = b.ReadInt32();
+                a.TeamType = value;
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// TribeId is always written, including when it is zero.
+    /// </summary>
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest), a.GetType());
+        }
+        int tribeId = a.TribeId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(tribeId, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (num != 1)
+                {
+                    if (a == null)
+                    {
+                        ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest();
+                        ProtoReader.NoteObject(created, b);
+                        a = created;
+                    }
+                    b.AppendExtensionData(a);
+                    continue;
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                int value = b.ReadInt32();
+                a.TribeId = value;
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// This message declares no fields, so only extension data, if any, is written. An instance
+    /// created locally produces an empty payload.
+    /// </summary>
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Because no field is known, every field that arrives is stored as extension data. A message
+    /// with no fields still returns a new instance.
+    /// </summary>
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+}
