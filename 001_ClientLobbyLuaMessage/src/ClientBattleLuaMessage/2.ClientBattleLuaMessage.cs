@@ -250,6 +250,72 @@ namespace ClientBattleLuaMessage
             { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    [Serializable, ProtoBuf.ProtoContract(Name=@"LuaMsg_Client2Battle_RequestTest")]
+    public class LuaMsg_Client2Battle_RequestTest : ProtoBuf.IExtensible
+    {
+        private int _Id;
+        [ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"Id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+        private string _Name;
+        [ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"Name", DataFormat = ProtoBuf.DataFormat.Default)]
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        private string _Email = "";
+        [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Email", DataFormat = ProtoBuf.DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string Email
+        {
+            get { return _Email; }
+            set { _Email = value; }
+        }
+        private ProtoBuf.IExtension extensionObject;
+        
+        public LuaMsg_Client2Battle_RequestTest() {}
+        
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoBuf.ProtoContract(Name=@"LuaMsg_Battle2Client_ResponseTest")]
+    public class LuaMsg_Battle2Client_ResponseTest : ProtoBuf.IExtensible
+    {
+        private int _Id;
+        [ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"Id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+        private string _Name;
+        [ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"Name", DataFormat = ProtoBuf.DataFormat.Default)]
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        private string _Email = "";
+        [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"Email", DataFormat = ProtoBuf.DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string Email
+        {
+            get { return _Email; }
+            set { _Email = value; }
+        }
+        private ProtoBuf.IExtension extensionObject;
+        
+        public LuaMsg_Battle2Client_ResponseTest() {}
+        
+        ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
         /// <summary>
     /// 消息
     /// </summary>

@@ -149,6 +149,126 @@ namespace LuaMessage
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
+    [Serializable, ProtoContract(Name = @"LuaMsg_Client2Lobby_RequestTest")]
+    public class LuaMsg_Client2Lobby_RequestTest : IExtensible
+    {
+        private int _Id;
+        [ProtoMember(1, IsRequired = true, Name = @"Id", DataFormat = DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+        private string _Name;
+        [ProtoMember(2, IsRequired = true, Name = @"Name", DataFormat = DataFormat.Default)]
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        private string _Email = "";
+        [ProtoMember(3, IsRequired = false, Name = @"Email", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string Email
+        {
+            get { return _Email; }
+            set { _Email = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"LuaMsg_Lobby2Client_ResponseTest")]
+    public class LuaMsg_Lobby2Client_ResponseTest : IExtensible
+    {
+        private int _Id;
+        [ProtoMember(1, IsRequired = true, Name = @"Id", DataFormat = DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+        private string _Name;
+        [ProtoMember(2, IsRequired = true, Name = @"Name", DataFormat = DataFormat.Default)]
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        private string _Email = "";
+        [ProtoMember(3, IsRequired = false, Name = @"Email", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string Email
+        {
+            get { return _Email; }
+            set { _Email = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"LuaMsg_Client2Battle_RequestTest")]
+    public class LuaMsg_Client2Battle_RequestTest : IExtensible
+    {
+        private int _Id;
+        [ProtoMember(1, IsRequired = true, Name = @"Id", DataFormat = DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+        private string _Name;
+        [ProtoMember(2, IsRequired = true, Name = @"Name", DataFormat = DataFormat.Default)]
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        private string _Email = "";
+        [ProtoMember(3, IsRequired = false, Name = @"Email", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string Email
+        {
+            get { return _Email; }
+            set { _Email = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"LuaMsg_Battle2Client_ResponseTest")]
+    public class LuaMsg_Battle2Client_ResponseTest : IExtensible
+    {
+        private int _Id;
+        [ProtoMember(1, IsRequired = true, Name = @"Id", DataFormat = DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+        private string _Name;
+        [ProtoMember(2, IsRequired = true, Name = @"Name", DataFormat = DataFormat.Default)]
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        private string _Email = "";
+        [ProtoMember(3, IsRequired = false, Name = @"Email", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string Email
+        {
+            get { return _Email; }
+            set { _Email = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
     /// <summary>
     /// Two-way table between numeric message ids and message types. Both dictionaries are filled
     /// side by side and must stay mirror images, so every id and every type appears exactly once in
