@@ -1,0 +1,18 @@
+using System;
+
+namespace ClientLobbyLuaMessage
+{
+    /// <summary>
+    /// Request with no fields: takes every attachment at once.
+    /// </summary>
+    [global::ProtoBuf.ProtoContractAttribute(Name="LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly")]
+    [global::System.Serializable]
+    public class LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly : global::ProtoBuf.IExtensible
+    {
+        public LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly() {}
+        
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

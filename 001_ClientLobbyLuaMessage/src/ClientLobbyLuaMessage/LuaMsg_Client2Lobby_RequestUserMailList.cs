@@ -1,0 +1,18 @@
+using System;
+
+namespace ClientLobbyLuaMessage
+{
+    /// <summary>
+    /// Request with no fields; its serialized body is zero bytes.
+    /// </summary>
+    [global::ProtoBuf.ProtoContractAttribute(Name="LuaMsg_Client2Lobby_RequestUserMailList")]
+    [global::System.Serializable]
+    public class LuaMsg_Client2Lobby_RequestUserMailList : global::ProtoBuf.IExtensible
+    {
+        public LuaMsg_Client2Lobby_RequestUserMailList() {}
+        
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
