@@ -754,4 +754,833 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		}
 		return obj;
 	}
+
+	private static void Write(global::ClientLobbyLuaMessage.LuaMsg_UserInfo obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::ClientLobbyLuaMessage.LuaMsg_UserInfo))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientLobbyLuaMessage.LuaMsg_UserInfo), obj.GetType());
+		}
+		ulong userGuid = obj.UserGuid;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(userGuid, dest);
+		string userName = obj.UserName;
+		if (userName != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(userName, dest);
+		}
+		int userTeamType = obj.UserTeamType;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(userTeamType, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::ClientLobbyLuaMessage.LuaMsg_UserInfo Read(global::ClientLobbyLuaMessage.LuaMsg_UserInfo obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserInfo created = new global::ClientLobbyLuaMessage.LuaMsg_UserInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.UserGuid = source.ReadUInt64();
+						continue;
+					}
+					case 2:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserInfo created = new global::ClientLobbyLuaMessage.LuaMsg_UserInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string userName = source.ReadString();
+						if (userName != null)
+						{
+							obj.UserName = userName;
+						}
+						continue;
+					}
+					case 3:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserInfo created = new global::ClientLobbyLuaMessage.LuaMsg_UserInfo();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.UserTeamType = source.ReadInt32();
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::ClientLobbyLuaMessage.LuaMsg_UserInfo created = new global::ClientLobbyLuaMessage.LuaMsg_UserInfo();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::ClientLobbyLuaMessage.LuaMsg_UserInfo created = new global::ClientLobbyLuaMessage.LuaMsg_UserInfo();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::ClientLobbyLuaMessage.LuaMsg_UserMailData obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::ClientLobbyLuaMessage.LuaMsg_UserMailData))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientLobbyLuaMessage.LuaMsg_UserMailData), obj.GetType());
+		}
+		ulong mailGuid = obj.MailGuid;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(mailGuid, dest);
+		int deltaTime = obj.DeltaTime;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(deltaTime, dest);
+		bool isRead = obj.IsRead;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(isRead, dest);
+		bool isHaveAttachment = obj.IsHaveAttachment;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteBoolean(isHaveAttachment, dest);
+		string createTime = obj.CreateTime;
+		if (createTime != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(createTime, dest);
+		}
+		string title = obj.Title;
+		if (title != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(title, dest);
+		}
+		string info = obj.Info;
+		if (info != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(info, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::ClientLobbyLuaMessage.LuaMsg_UserMailData Read(global::ClientLobbyLuaMessage.LuaMsg_UserMailData obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.MailGuid = source.ReadUInt64();
+						continue;
+					}
+					case 2:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.DeltaTime = source.ReadInt32();
+						continue;
+					}
+					case 3:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.IsRead = source.ReadBoolean();
+						continue;
+					}
+					case 4:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.IsHaveAttachment = source.ReadBoolean();
+						continue;
+					}
+					case 5:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string createTime = source.ReadString();
+						if (createTime != null)
+						{
+							obj.CreateTime = createTime;
+						}
+						continue;
+					}
+					case 6:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string title = source.ReadString();
+						if (title != null)
+						{
+							obj.Title = title;
+						}
+						continue;
+					}
+					case 7:
+					{
+						if (obj == null)
+						{
+							global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string info = source.ReadString();
+						if (info != null)
+						{
+							obj.Info = info;
+						}
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::ClientLobbyLuaMessage.LuaMsg_UserMailData created = new global::ClientLobbyLuaMessage.LuaMsg_UserMailData();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Battle2Client_ResponseTest obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Battle2Client_ResponseTest))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Battle2Client_ResponseTest), obj.GetType());
+		}
+		int id = obj.Id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		string name = obj.Name;
+		if (name != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(name, dest);
+		}
+		string email = obj.Email;
+		if (email != null && email != "")
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(email, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Battle2Client_ResponseTest Read(global::LuaMessage.LuaMsg_Battle2Client_ResponseTest obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Battle2Client_ResponseTest created = new global::LuaMessage.LuaMsg_Battle2Client_ResponseTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Id = source.ReadInt32();
+						continue;
+					}
+					case 2:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Battle2Client_ResponseTest created = new global::LuaMessage.LuaMsg_Battle2Client_ResponseTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string name = source.ReadString();
+						if (name != null)
+						{
+							obj.Name = name;
+						}
+						continue;
+					}
+					case 3:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Battle2Client_ResponseTest created = new global::LuaMessage.LuaMsg_Battle2Client_ResponseTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string email = source.ReadString();
+						if (email != null)
+						{
+							obj.Email = email;
+						}
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Battle2Client_ResponseTest created = new global::LuaMessage.LuaMsg_Battle2Client_ResponseTest();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Battle2Client_ResponseTest created = new global::LuaMessage.LuaMsg_Battle2Client_ResponseTest();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult), obj.GetType());
+		}
+		ulong guid = obj.Guid;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult Read(global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult created = new global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Guid = source.ReadUInt64();
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult created = new global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult created = new global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Client2Battle_RequestTest obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Client2Battle_RequestTest))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Client2Battle_RequestTest), obj.GetType());
+		}
+		int id = obj.Id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		string name = obj.Name;
+		if (name != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(name, dest);
+		}
+		string email = obj.Email;
+		if (email != null && email != "")
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(email, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Client2Battle_RequestTest Read(global::LuaMessage.LuaMsg_Client2Battle_RequestTest obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Battle_RequestTest created = new global::LuaMessage.LuaMsg_Client2Battle_RequestTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Id = source.ReadInt32();
+						continue;
+					}
+					case 2:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Battle_RequestTest created = new global::LuaMessage.LuaMsg_Client2Battle_RequestTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string name = source.ReadString();
+						if (name != null)
+						{
+							obj.Name = name;
+						}
+						continue;
+					}
+					case 3:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Battle_RequestTest created = new global::LuaMessage.LuaMsg_Client2Battle_RequestTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string email = source.ReadString();
+						if (email != null)
+						{
+							obj.Email = email;
+						}
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Client2Battle_RequestTest created = new global::LuaMessage.LuaMsg_Client2Battle_RequestTest();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Client2Battle_RequestTest created = new global::LuaMessage.LuaMsg_Client2Battle_RequestTest();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady), obj.GetType());
+		}
+		ulong guid = obj.Guid;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady Read(global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady created = new global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Guid = source.ReadUInt64();
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady created = new global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady created = new global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath), obj.GetType());
+		}
+		int id = obj.Id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath Read(global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Id = source.ReadInt32();
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch), obj.GetType());
+		}
+		ulong guid = obj.Guid;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch Read(global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Guid = source.ReadUInt64();
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Client2Lobby_RequestTest obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestTest))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestTest), obj.GetType());
+		}
+		int id = obj.Id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		string name = obj.Name;
+		if (name != null)
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(name, dest);
+		}
+		string email = obj.Email;
+		if (email != null && email != "")
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(email, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Client2Lobby_RequestTest Read(global::LuaMessage.LuaMsg_Client2Lobby_RequestTest obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_RequestTest created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Id = source.ReadInt32();
+						continue;
+					}
+					case 2:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_RequestTest created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string name = source.ReadString();
+						if (name != null)
+						{
+							obj.Name = name;
+						}
+						continue;
+					}
+					case 3:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_RequestTest created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestTest();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string email = source.ReadString();
+						if (email != null)
+						{
+							obj.Email = email;
+						}
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Client2Lobby_RequestTest created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestTest();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Client2Lobby_RequestTest created = new global::LuaMessage.LuaMsg_Client2Lobby_RequestTest();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel), obj.GetType());
+		}
+		int id = obj.Id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		string mark = obj.Mark;
+		if (mark != null && mark != "")
+		{
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(mark, dest);
+		}
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
+	private static global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel Read(global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel obj, ProtoBuf.ProtoReader source)
+	{
+		while (true)
+		{
+			int num;
+			bool hasField = (num = source.ReadFieldHeader()) > 0;
+			if (hasField)
+			{
+				switch (num)
+				{
+					case 1:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel created = new global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						obj.Id = source.ReadInt32();
+						continue;
+					}
+					case 2:
+					{
+						if (obj == null)
+						{
+							global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel created = new global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel();
+							global::ProtoBuf.ProtoReader.NoteObject(created, source);
+							obj = created;
+						}
+						string mark = source.ReadString();
+						if (mark != null)
+						{
+							obj.Mark = mark;
+						}
+						continue;
+					}
+				}
+				if (obj == null)
+				{
+					global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel created = new global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel();
+					global::ProtoBuf.ProtoReader.NoteObject(created, source);
+					obj = created;
+				}
+				source.AppendExtensionData((IExtensible)obj);
+				continue;
+			}
+			break;
+		}
+		if (obj == null)
+		{
+			global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel created = new global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel();
+			global::ProtoBuf.ProtoReader.NoteObject(created, source);
+			obj = created;
+		}
+		return obj;
+	}
+
+	private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult obj, ProtoBuf.ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult))
+		{
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult), obj.GetType());
+		}
+		int id = obj.Id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+	}
 }

@@ -56,7 +56,7 @@
                     // Every Guid gets its own field header (unpacked). Three guids therefore cost
                     // three headers rather than one length prefix. A null list writes nothing, and
                     // so does an empty one.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
                 }
             }
@@ -69,10 +69,10 @@
             int _tmp4 = instance.Port;;
             // Port and AuthKey are written even when they are zero. Their headers are always
             // present, unlike the strings, which are skipped when null.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
             uint _tmp5 = instance.AuthKey;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32(_tmp5, dest);
             // Extension data is appended last. Unknown fields kept from an earlier read therefore
             // follow the known fields 1 to 4.
@@ -103,7 +103,7 @@
                                 // HasSubValue reports false once the sub-item's length is used up.
                                 // That bounds the loop to the packed block. For example, a 3-byte
                                 // block holding the varints 1, 2 and 3 yields three elements.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                                     list.Add(source.ReadUInt64());
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             }
@@ -202,7 +202,7 @@
         private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest), instance.GetType());
             int _tmp2 = instance.Id;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
             string _tmp3 = instance.Name;;
             if (_tmp3 != null)
@@ -309,7 +309,7 @@
         private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel), instance.GetType());
             int _tmp2 = instance.Id;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
             string _tmp3 = instance.Mark;;
             if (_tmp3 != null)
@@ -363,11 +363,11 @@
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_BattleFinish instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish), instance.GetType());
             ulong _tmp2 = instance.UserGuid;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(_tmp2, dest);
             global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum _tmp3 = instance.BattleResult;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
-            // The enum is mapped member by member rather than cast. Fail goes out as 0 and Success
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            // The enum is mapped member by member rather than cast. Success goes out as 0 and Failed
             // as 1, and any other numeric value throws before anything further is written. The
             // header for field 2 has already been emitted by then.
             switch(_tmp3)
@@ -375,10 +375,10 @@
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _tmp3);
                     break;
-                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail:
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Failed:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
             }
@@ -421,10 +421,10 @@
                                     source.ThrowEnumException(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum), value);
                                     break;
                                 case 0:
-                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail;
+                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
                                     break;
                                 case 1:
-                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
+                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Failed;
                                     break;
                             }
                             instance.BattleResult = _tmp3;
@@ -443,16 +443,16 @@
         /// mapping. Values outside the mapping throw.
         /// </summary>
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum instance, global::ProtoBuf.ProtoWriter dest) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(instance)
             {
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
                     break;
-                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail:
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
+                case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Failed:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
             }
@@ -469,10 +469,10 @@
                     source.ThrowEnumException(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum), value);
                     break;
                 case 0:
-                    result = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Fail;
+                    result = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
                     break;
                 case 1:
-                    result = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
+                    result = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Failed;
                     break;
             }
             return result;
@@ -480,15 +480,15 @@
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult), instance.GetType());
             int _tmp2 = instance.RoomId;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
             bool _tmp3 = instance.IsSuccess;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // IsSuccess is always written, including false. The reader will therefore always see
             // field 2 from this writer.
             global::ProtoBuf.ProtoWriter.WriteBoolean(_tmp3, dest);
             int _tmp4 = instance.BattleId;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
             global::System.Collections.Generic.List<global::ServerMessage.Msg_User> _tmp5 = instance.Users;;
             if (_tmp5 != null)
@@ -575,18 +575,18 @@ Write(item, dest);
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult), instance.GetType());
             ulong _tmp2 = instance.Guid;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Guid is an unsigned 64-bit varint. Values up to 127 take one byte and the largest
             // values take ten.
             global::ProtoBuf.ProtoWriter.WriteUInt64(_tmp2, dest);
             int _tmp3 = instance.RoomId;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp3, dest);
             // RoomState travels as a plain int32 with no enum mapping. Any value, including
             // negatives, passes through unchecked. A negative int32 is encoded as a ten-byte
             // varint.
             int _tmp4 = instance.RoomState;;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

@@ -39,12 +39,12 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
                     switch (raw)
                     {
                         case -1: field = (global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum) (-1); break;
-                        case 0: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.OK; break;
-                        case 1: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordIndexError; break;
-                        case 2: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordCreateError; break;
-                        case 3: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordModifyError; break;
-                        case 4: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordDelectError; break;
-                        case 5: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.SqlError; break;
+                        case 0: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Success; break;
+                        case 1: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.NotFound; break;
+                        case 2: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PrepError; break;
+                        case 3: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PostError; break;
+                        case 4: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.TimeoutError; break;
+                        case 5: field = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Undone; break;
                         default: source.ThrowEnumException(typeof(global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum), raw); break;
                     }
                     obj.ErrorNo = field;
@@ -84,22 +84,22 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             case (global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum) (-1):
                 global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.OK:
+            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Success:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordIndexError:
+            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.NotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordCreateError:
+            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PrepError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordModifyError:
+            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PostError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordDelectError:
+            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.TimeoutError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.SqlError:
+            case global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Undone:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
@@ -114,12 +114,12 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
         switch (tmp)
         {
             case -1: result = (global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum) (-1); break;
-            case 0: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.OK; break;
-            case 1: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordIndexError; break;
-            case 2: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordCreateError; break;
-            case 3: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordModifyError; break;
-            case 4: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.RecordDelectError; break;
-            case 5: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.SqlError; break;
+            case 0: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Success; break;
+            case 1: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.NotFound; break;
+            case 2: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PrepError; break;
+            case 3: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PostError; break;
+            case 4: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.TimeoutError; break;
+            case 5: result = global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Undone; break;
             default: source.ThrowEnumException(typeof(global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum), tmp); break;
         }
         return result;
@@ -253,19 +253,19 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
                 case (global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum) (-1):
                     global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                     break;
-                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.OK:
+                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordIndexError:
+                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.NotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordCreateError:
+                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PrepError:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordModifyError:
+                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PostError:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordDelectError:
+                case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.TimeoutError:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -315,11 +315,11 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
                     switch (raw)
                     {
                         case -1: field = (global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum) (-1); break;
-                        case 0: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.OK; break;
-                        case 1: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordIndexError; break;
-                        case 2: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordCreateError; break;
-                        case 3: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordModifyError; break;
-                        case 4: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordDelectError; break;
+                        case 0: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.Success; break;
+                        case 1: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.NotFound; break;
+                        case 2: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PrepError; break;
+                        case 3: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PostError; break;
+                        case 4: field = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.TimeoutError; break;
                         default: source.ThrowEnumException(typeof(global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum), raw); break;
                     }
                     obj.ErrorNo = field;
@@ -347,19 +347,19 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             case (global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum) (-1):
                 global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.OK:
+            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.Success:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordIndexError:
+            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.NotFound:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordCreateError:
+            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PrepError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordModifyError:
+            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PostError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordDelectError:
+            case global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.TimeoutError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -374,11 +374,11 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
         switch (tmp)
         {
             case -1: result = (global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum) (-1); break;
-            case 0: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.OK; break;
-            case 1: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordIndexError; break;
-            case 2: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordCreateError; break;
-            case 3: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordModifyError; break;
-            case 4: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.RecordDelectError; break;
+            case 0: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.Success; break;
+            case 1: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.NotFound; break;
+            case 2: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PrepError; break;
+            case 3: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.PostError; break;
+            case 4: result = global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum.TimeoutError; break;
             default: source.ThrowEnumException(typeof(global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum), tmp); break;
         }
         return result;

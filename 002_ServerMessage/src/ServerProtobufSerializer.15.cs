@@ -18,14 +18,14 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             ulong val = obj.Guid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(val, writer);
         }
         {
             int val = obj.RoomId;
             // RoomId is a plain int32 varint. 300 takes 2 bytes (AC 02), but any negative value is
             // sign-extended to 10 bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // Re-emits unknown fields kept by Read's default branch, so fields from a newer sender
@@ -73,7 +73,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             int val = obj.TribeId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // A null or empty list writes nothing. Values are written unpacked with one header each,
@@ -81,7 +81,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         if (obj.TalentPage != null) {
             List<int> vals = obj.TalentPage;
             foreach (int val in vals) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -113,7 +113,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                             // A packed run is a single length prefix followed by bare varints,
                             // read until the sub-item's length is used up.
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                                 { int val = reader.ReadInt32(); newList.Add(val); }
                             }
                             ProtoReader.EndSubItem(token, reader);
@@ -136,12 +136,12 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             ulong val = obj.Guid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(val, writer);
         }
         {
             int val = obj.RoomId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -176,12 +176,12 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             ulong val = obj.Guid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt64(val, writer);
         }
         {
             int val = obj.RoomId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -252,7 +252,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         {
             // MsgId and SerialNo are written even when zero.
             int MsgId = obj.MsgId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(MsgId, writer);
         }
         if (obj.PrimaryKeys != null) {
@@ -266,7 +266,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             long val = obj.SerialNo;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val, writer);
         }
         if (obj.LoadRequests != null) {
@@ -355,23 +355,23 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             int val = obj.MsgId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         {
             ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum LoadType = obj.LoadType;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
-            // Names map to wire numbers explicitly: SELECT_ALL = 0, SELECT_PAGE = 1, QUERY = 2. A
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            // Names map to wire numbers explicitly: LoadAll = 0, LoadSingle = 1, LoadMulti = 2. A
             // new member needs a case here, in the Read switch below and in the standalone enum
             // Write/Read, or it throws.
             switch (LoadType) {
-                case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_ALL:
+                case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll:
                     ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_PAGE:
+                case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle:
                     ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.QUERY:
+                case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti:
                     ProtoWriter.WriteInt32((int)2, writer);
                     break;
                 default:
@@ -393,7 +393,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             // 0 is omitted. Read only sets Start when field 4 is present, so a new item must start
             // with Start = 0 for the value to round-trip.
             if (val != (0)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -402,7 +402,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             // -1 is omitted, and the same rule applies: a new item must start with Count = -1.
             // Writing it would cost 11 bytes, a 1-byte header plus a 10-byte sign-extended varint.
             if (val != (-1)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -423,9 +423,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                             ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum val;
                             int raw = reader.ReadInt32();
                             switch (raw) {
-                                case (int)0: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_ALL; break;
-                                case (int)1: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_PAGE; break;
-                                case (int)2: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.QUERY; break;
+                                case (int)0: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll; break;
+                                case (int)1: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle; break;
+                                case (int)2: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti; break;
                                 // ThrowEnumException throws, so the assignment after it never
                                 // takes effect; it only gives val a definite value.
                                 default: reader.ThrowEnumException(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum), raw); val = obj.LoadType; break;
@@ -467,15 +467,15 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
     /// Writes a bare enum value under field 1, using the same 0/1/2 mapping as the LoadType field.
     /// </summary>
     private static void Write(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
-            case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_ALL:
+            case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll:
                 ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_PAGE:
+            case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle:
                 ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.QUERY:
+            case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti:
                 ProtoWriter.WriteInt32((int)2, writer);
                 break;
             default:
@@ -486,9 +486,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
     private static ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum Read(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum obj, ProtoReader reader) {
         int raw = reader.ReadInt32();
         switch (raw) {
-            case (int)0: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_ALL;
-            case (int)1: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.SELECT_PAGE;
-            case (int)2: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.QUERY;
+            case (int)0: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll;
+            case (int)1: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle;
+            case (int)2: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti;
             // As above, the return after the throw is never reached.
             default: reader.ThrowEnumException(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum), raw); return default(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum);
         }
@@ -499,7 +499,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             int MsgId = obj.MsgId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(MsgId, writer);
         }
         if (obj.PrimaryKeys != null) {
@@ -519,7 +519,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         {
             long val = obj.SerialNo;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(val, writer);
         }
         {
@@ -527,7 +527,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             // true is omitted and only false goes on the wire. A reader that misses field 5 must
             // therefore treat IsValid as true.
             if (val != (true)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }

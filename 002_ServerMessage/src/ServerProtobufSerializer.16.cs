@@ -268,7 +268,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null gives each element a new object of its own, instead of
                         // merging every element into one.
-                        global::ServerMessage.Msg_Lobby2DataBase_Save item = Read(null, source);
+                        global::ServerMessage.Msg_Lobby2DataBase_Save item = Read((global::ServerMessage.Msg_Lobby2DataBase_Save)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         list.Add(item);
                     }
@@ -706,7 +706,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
                             List<global::ServerMessage.Msg_Lobby2Battle_TalentPages> list = talentPage;
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Every page is read into a fresh object.
-                            global::ServerMessage.Msg_Lobby2Battle_TalentPages item = Read(null, source);
+                            global::ServerMessage.Msg_Lobby2Battle_TalentPages item = Read((global::ServerMessage.Msg_Lobby2Battle_TalentPages)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         }

@@ -10,7 +10,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     /// missing payload. value must be of the type its key names, or the cast throws
     /// InvalidCastException before Write is called.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         int key2 = key;
         // Keys above 255 skip both switches and write nothing. Negative keys pass both bounds and

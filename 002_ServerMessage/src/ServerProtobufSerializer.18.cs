@@ -18,7 +18,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// decodes, and both ends must agree on the numbering. An unknown key falls through to the null
 	/// return below rather than throwing.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		switch(key)
 		{

@@ -329,20 +329,20 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // The enum is framed as field 1 of its own. Its header goes into dest before the value is
     // checked, so it is already written when the else branch throws.
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-    do if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_UNKNOWN)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_UNKNOWN), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_OK)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_OK), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_INVALID)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_INVALID), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_ROOM_NOT_EXIST)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_ROOM_NOT_EXIST), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_INSUFFICIENT_PERMISSIONS)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_INSUFFICIENT_PERMISSIONS), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_NOT_MEMBER_OF_THE_ROOM)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_NOT_MEMBER_OF_THE_ROOM), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_BLACKLIST)))) {
-      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_BLACKLIST), dest);
+    do if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception), dest);
+    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Success)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Success), dest);
+    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.NotFound)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.NotFound), dest);
+    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.PrepError)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.PrepError), dest);
+    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.PostError)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.PostError), dest);
+    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.TimeoutError)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.TimeoutError), dest);
+    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Undone)))) {
+      ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Undone), dest);
     } else {
       // Only the seven named members can be written. An int cast to the enum with any other value
       // throws instead of being sent.
@@ -353,28 +353,28 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // Reads only the value; the field header that Write puts in front is not read here.
     int num = ((int)source.ReadInt32());
     switch ((num)) {
-      // Wire value -1 maps to EENE_UNKNOWN. As a negative int32 it is sign-extended to 64 bits and
+      // Wire value -1 maps to Exception. As a negative int32 it is sign-extended to 64 bits and
       // takes ten varint bytes, while 0 through 5 each take one byte.
       case -1:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_UNKNOWN);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception);
       break;
       case 0:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_OK);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Success);
       break;
       case 1:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_INVALID);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.NotFound);
       break;
       case 2:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_ROOM_NOT_EXIST);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.PrepError);
       break;
       case 3:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_INSUFFICIENT_PERMISSIONS);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.PostError);
       break;
       case 4:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_NOT_MEMBER_OF_THE_ROOM);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.TimeoutError);
       break;
       case 5:
-      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.EENE_ROOM_BLACKLIST);
+      value = (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Undone);
       break;
       // Any number outside -1..5 throws. A new enum member needs a case here and a branch in the
       // writer, or this reader rejects it.

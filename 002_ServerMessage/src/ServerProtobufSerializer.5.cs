@@ -11,7 +11,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         // Always written, even when zero, because there is no default-value skipping. GameVersion
         // 0 costs two bytes (08 00), and a negative value is sign-extended to a ten-byte varint.
         int gameVersion = message.GameVersion;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gameVersion, writer);
         string deviceId = message.DeviceId;
         // A null string emits no field at all. An empty string is not null and is written as a
@@ -139,7 +139,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         // Id is written even when 0, so the reader always sees field 1.
         int id = message.Id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         // A null array writes nothing. An empty array is still written as header and zero length,
         // so null and empty differ on the wire.
@@ -200,7 +200,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         // False is still written (08 00), so IsWin is always present on the wire.
         bool isWin = message.IsWin;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isWin, writer);
         System.Collections.Generic.List<ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData> combatInfoList = message.PlayerCombatInfoList;
         if (combatInfoList == null) {
@@ -311,7 +311,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         // Fields 1 to 4 match DirectLogin. In this message, however, field 5 is ValidateInfo and
         // Ip moves to 8, so the two types do not read each other's field 5 the same way.
         int gameVersion = message.GameVersion;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gameVersion, writer);
         string deviceId = message.DeviceId;
         if (deviceId == null) {
@@ -608,7 +608,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         // Guid is written unconditionally as an unsigned varint under header 0x10. A Guid of 1
         // encodes as 10 01, and values of 2^63 or above take ten bytes.
         ulong guid = message.Guid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(guid, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }

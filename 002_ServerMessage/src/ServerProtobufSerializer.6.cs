@@ -17,7 +17,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 			int num = obj.ResultCode;
 			// The header byte for field 1 as a varint is (1 << 3) | 0 = 0x08. A negative
 			// ResultCode such as -1 is sign-extended and takes ten bytes on the wire.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		// Scalar fields are written even when zero or false, but RoleName is written only when
@@ -32,12 +32,12 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 		{
 			// A bool goes out as a one-byte varint, 1 or 0.
 			bool flag = obj.IsBoy;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		{
 			ulong guid = obj.Guid;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(guid, writer);
 		}
 		// Unknown fields captured by Read are appended after the known ones, so fields this type
@@ -139,7 +139,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 			while (i < list.Count)
 			{
 				int identity = list[i];
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(identity, writer);
 				i++;
 			}
@@ -180,7 +180,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							identityList.Add(reader.ReadInt32());
 						}
@@ -215,7 +215,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 		}
 		{
 			int num = obj.Id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		// A null Msg omits field 2 entirely. An empty array still writes the header with a zero
@@ -295,7 +295,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 			while (i < list.Count)
 			{
 				ulong guidValue = list[i];
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(guidValue, writer);
 				i++;
 			}
@@ -309,19 +309,19 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 		{
 			// port is written under field 3 even when zero.
 			int port = obj.port;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(port, writer);
 		}
 		{
 			// AuthKey is an unsigned varint, so values at or above 2^28 (268435456) take five
 			// bytes.
 			uint authKey = obj.AuthKey;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(authKey, writer);
 		}
 		{
 			int battleId = obj.BattleId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(battleId, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -359,7 +359,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							guidList.Add(reader.ReadUInt64());
 						}
@@ -437,12 +437,12 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 		}
 		{
 			int num = obj.ResultCode;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		{
 			ulong guid = obj.Guid;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(guid, writer);
 		}
 		string account = obj.Account;
@@ -659,7 +659,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 			// Only the two known results are written, as 0 and 1. Any other enum value throws and
 			// does not reach the wire.
 			ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestQuitBattleResult.QuitResult result = obj.Result;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (result)
 			{
 			case ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestQuitBattleResult.QuitResult.RESULT_OK:
@@ -733,7 +733,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
 	/// </summary>
 	private static void Write(ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestQuitBattleResult.QuitResult obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		case ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestQuitBattleResult.QuitResult.RESULT_OK:

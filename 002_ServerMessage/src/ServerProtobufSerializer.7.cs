@@ -13,10 +13,10 @@ bool val;
 val = obj.IsServerEnableLog;
 // Field numbers are the wire contract with the clients, so renumbering breaks any peer built
 // against the old layout.
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val, writer);
 val = obj.IsUpLoadSyncLog;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val, writer);
 // This writes back any unknown fields captured on read. They come after the known fields.
 ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -94,17 +94,17 @@ private static void Write(Msg_Lobby2Client_ResponseRoomInfo obj, ProtoWriter wri
 if (((object)obj).GetType() != typeof(Msg_Lobby2Client_ResponseRoomInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseRoomInfo), ((object)obj).GetType());
 ulong val;
 val = obj.Guid;
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(val, writer);
 bool val2;
 val2 = obj.IsCombatReady;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val2, writer);
 val2 = obj.IsCombatStart;
-ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val2, writer);
 val2 = obj.IsCombatOver;
-ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val2, writer);
 // Ip is skipped when it is null or empty, and Port, AuthKey and BattleId are skipped when they are
 // zero. A reader then leaves those members at whatever the new object holds. RoleEnterResult, by
@@ -117,19 +117,19 @@ ProtoWriter.WriteString(val3, writer);
 int val4;
 if (obj.Port != default(int)) {
 val4 = obj.Port;
-ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val4, writer);
 }
 uint val5;
 if (obj.AuthKey != default(uint)) {
 val5 = obj.AuthKey;
-ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt32(val5, writer);
 }
 int val6;
 if (obj.BattleId != default(int)) {
 val6 = obj.BattleId;
-ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val6, writer);
 }
 ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -205,11 +205,11 @@ private static void Write(Msg_Lobby2Client_RoleEnterResult obj, ProtoWriter writ
 if (((object)obj).GetType() != typeof(Msg_Lobby2Client_RoleEnterResult)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_RoleEnterResult), ((object)obj).GetType());
 int val;
 val = obj.ResultCode;
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val, writer);
 ulong val2;
 val2 = obj.Guid;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(val2, writer);
 // Only null is skipped here, so an empty RoleName is still sent as a zero-length string, unlike Ip
 // above.
@@ -220,29 +220,29 @@ ProtoWriter.WriteString(val3, writer);
 }
 int val4;
 val4 = obj.Exp;
-ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val4, writer);
 int val5;
 val5 = obj.Level;
-ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val5, writer);
 bool val6;
 val6 = obj.IsBoy;
-ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val6, writer);
 uint val7;
 val7 = obj.AuthKey;
-ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt32(val7, writer);
 bool val8;
 val8 = obj.IsReadAllMails;
-ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val8, writer);
 if (obj.TalentCardList != null) {
 List<int> vals = obj.TalentCardList;
 {
 foreach (int item in vals) {
-ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(item, writer);
 }
 }
@@ -260,7 +260,7 @@ ProtoWriter.EndSubItem(val9, writer);
 }
 bool val10;
 val10 = obj.HasAvailableQuestion;
-ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val10, writer);
 ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
 }
@@ -340,7 +340,7 @@ vals.Add(val9);
 else
 {
 SubItemToken readerToken9 = ProtoReader.StartSubItem(reader);
-while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) { int val9;
+while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { int val9;
 val9 = reader.ReadInt32();
 vals.Add(val9);
 } ProtoReader.EndSubItem(readerToken9, reader);
@@ -383,7 +383,7 @@ private static void Write(Msg_Ping obj, ProtoWriter writer) {
 if (((object)obj).GetType() != typeof(Msg_Ping)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Ping), ((object)obj).GetType());
 long val;
 val = obj.SendPingTime;
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // A negative time is still written as a plain varint, not zigzag, so -1 takes 10 bytes on the wire
 // while 1 takes one.
 ProtoWriter.WriteInt64(val, writer);
@@ -410,15 +410,15 @@ private static void Write(Msg_PlayerCombatSettlementData obj, ProtoWriter writer
 if (((object)obj).GetType() != typeof(Msg_PlayerCombatSettlementData)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_PlayerCombatSettlementData), ((object)obj).GetType());
 ulong val;
 val = obj.UserGuid;
-ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(val, writer);
 int val2;
 val2 = obj.Rank;
-ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val2, writer);
 int val3;
 val3 = obj.TribeId;
-ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val3, writer);
 if (obj.UserName != null) {
 global::System.String val4 = obj.UserName;
@@ -427,33 +427,33 @@ ProtoWriter.WriteString(val4, writer);
 }
 int val5;
 val5 = obj.TeamType;
-ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val5, writer);
 // The locals val2, val3 and val5 are reused for later int fields. Only the field number passed to
 // the header decides where a value lands, so the header and the member must change together.
 val2 = obj.CurLv;
-ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val2, writer);
 val3 = obj.TalentCardId;
-ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val3, writer);
 val5 = obj.DieTimes;
-ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val5, writer);
 int val6;
 val6 = obj.EliminateMerNum;
-ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val6, writer);
 int val7;
 val7 = obj.ForceType;
-ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val7, writer);
 uint val8;
 val8 = obj.BattleTime;
-ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt32(val8, writer);
 val2 = obj.Res;
-ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val2, writer);
 ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
 }

@@ -946,4 +946,1920 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         }
         return a;
     }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response), a.GetType());
+        }
+        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo> friends = a.Friends;
+        if (friends != null)
+        {
+            foreach (ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo item in friends)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(item, b);
+                Write(item, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo> friends = a.Friends;
+                        if (friends == null)
+                        {
+                            friends = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo>();
+                        }
+                        int fieldNumber = b.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo item = Read((ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            friends.Add(item);
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber));
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request), a.GetType());
+        }
+        ulong friendGuid = a.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(friendGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend), a.GetType());
+        }
+        ulong friendGuid = a.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(friendGuid, b);
+        string verificationInfo = a.VerificationInfo;
+        if (verificationInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteString(verificationInfo, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendGuid = b.ReadUInt64();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string verificationInfo = b.ReadString();
+                        if (verificationInfo != null)
+                        {
+                            a.VerificationInfo = verificationInfo;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend), a.GetType());
+        }
+        ulong friendGuid = a.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(friendGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement), a.GetType());
+        }
+        bool isWin = a.IsWin;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(isWin, b);
+        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData> playerCombatInfoList = a.PlayerCombatInfoList;
+        if (playerCombatInfoList != null)
+        {
+            foreach (ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData item in playerCombatInfoList)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                SubItemToken token = ProtoWriter.StartSubItem(item, b);
+                Write(item, b);
+                ProtoWriter.EndSubItem(token, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.IsWin = b.ReadBoolean();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData> playerCombatInfoList = a.PlayerCombatInfoList;
+                        if (playerCombatInfoList == null)
+                        {
+                            playerCombatInfoList = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData>();
+                        }
+                        int fieldNumber = b.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData item = Read((ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            playerCombatInfoList.Add(item);
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber));
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail), a.GetType());
+        }
+        ulong mailGuid = a.MailGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(mailGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.MailGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment), a.GetType());
+        }
+        ulong mailGuid = a.MailGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(mailGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.MailGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch), a.GetType());
+        }
+        int battleId = a.BattleId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(battleId, b);
+        bool isAutoFilling = a.IsAutoFilling;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(isAutoFilling, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.BattleId = b.ReadInt32();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.IsAutoFilling = b.ReadBoolean();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail), a.GetType());
+        }
+        ulong mailGuid = a.MailGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(mailGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.MailGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend), a.GetType());
+        }
+        ulong friendGuid = a.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(friendGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend), a.GetType());
+        }
+        string friendName = a.FriendName;
+        if (friendName != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+            ProtoWriter.WriteString(friendName, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string friendName = b.ReadString();
+                        if (friendName != null)
+                        {
+                            a.FriendName = friendName;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest), a.GetType());
+        }
+        int id = a.Id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(id, b);
+        string name = a.Name;
+        if (name != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteString(name, b);
+        }
+        string email = a.Email;
+        if (email != null && email != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+            ProtoWriter.WriteString(email, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.Id = b.ReadInt32();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string name = b.ReadString();
+                        if (name != null)
+                        {
+                            a.Name = name;
+                        }
+                        continue;
+                    }
+                    case 3:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string email = b.ReadString();
+                        if (email != null)
+                        {
+                            a.Email = email;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend), a.GetType());
+        }
+        ulong friendGuid = a.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(friendGuid, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendGuid = b.ReadUInt64();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest), a.GetType());
+        }
+        int tribeId = a.TribeId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(tribeId, b);
+        System.Collections.Generic.List<int> identitySet = a.IdentitySet;
+        if (identitySet != null)
+        {
+            foreach (int item in identitySet)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(item, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.TribeId = b.ReadInt32();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        System.Collections.Generic.List<int> identitySet = a.IdentitySet;
+                        if (identitySet == null)
+                        {
+                            identitySet = new System.Collections.Generic.List<int>();
+                        }
+                        if (b.WireType != WireType.String)
+                        {
+                            int fieldNumber = b.FieldNumber;
+                            do
+                            {
+                                identitySet.Add(b.ReadInt32());
+                            }
+                            while (b.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            {
+                                identitySet.Add(b.ReadInt32());
+                            }
+                            ProtoReader.EndSubItem(token, b);
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest), a.GetType());
+        }
+        int talentPageCol = a.TalentPageCol;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(talentPageCol, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.TalentPageCol = b.ReadInt32();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request), a.GetType());
+        }
+        int teamNo = a.TeamNo;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteInt32(teamNo, b);
+        int battleId = a.BattleId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteInt32(battleId, b);
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.TeamNo = b.ReadInt32();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.BattleId = b.ReadInt32();
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_FriendInfo a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_FriendInfo))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_FriendInfo), a.GetType());
+        }
+        ulong friendGuid = a.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteUInt64(friendGuid, b);
+        string friendName = a.FriendName;
+        if (friendName != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteString(friendName, b);
+        }
+        int friendLevel = a.FriendLevel;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+        ProtoWriter.WriteInt32(friendLevel, b);
+        bool friendIsBoy = a.FriendIsBoy;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(friendIsBoy, b);
+        int friendState = a.FriendState;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+        ProtoWriter.WriteInt32(friendState, b);
+        string friendExtraInfo = a.FriendExtraInfo;
+        if (friendExtraInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+            ProtoWriter.WriteString(friendExtraInfo, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_FriendInfo Read(ClientLobbyLuaMessage.LuaMsg_FriendInfo a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendGuid = b.ReadUInt64();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string friendName = b.ReadString();
+                        if (friendName != null)
+                        {
+                            a.FriendName = friendName;
+                        }
+                        continue;
+                    }
+                    case 3:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendLevel = b.ReadInt32();
+                        continue;
+                    }
+                    case 4:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendIsBoy = b.ReadBoolean();
+                        continue;
+                    }
+                    case 5:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.FriendState = b.ReadInt32();
+                        continue;
+                    }
+                    case 6:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        string friendExtraInfo = b.ReadString();
+                        if (friendExtraInfo != null)
+                        {
+                            a.FriendExtraInfo = friendExtraInfo;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response), a.GetType());
+        }
+        bool isSuccess = a.IsSuccess;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(isSuccess, b);
+        ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = a.TeamInfo;
+        if (teamInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem(teamInfo, b);
+            Write(teamInfo, b);
+            ProtoWriter.EndSubItem(token, b);
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                switch (num)
+                {
+                    case 1:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        a.IsSuccess = b.ReadBoolean();
+                        continue;
+                    }
+                    case 2:
+                    {
+                        if (a == null)
+                        {
+                            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
+                            ProtoReader.NoteObject(created, b);
+                            a = created;
+                        }
+                        SubItemToken token = ProtoReader.StartSubItem(b);
+                        ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = Read(a.TeamInfo, b);
+                        ProtoReader.EndSubItem(token, b);
+                        if (teamInfo != null)
+                        {
+                            a.TeamInfo = teamInfo;
+                        }
+                        continue;
+                    }
+                }
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response), a.GetType());
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response a, ProtoReader b)
+    {
+        while (true)
+        {
+            int num;
+            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            if (hasField)
+            {
+                if (a == null)
+                {
+                    ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response();
+                    ProtoReader.NoteObject(created, b);
+                    a = created;
+                }
+                b.AppendExtensionData(a);
+                continue;
+            }
+            break;
+        }
+        if (a == null)
+        {
+            ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response();
+            ProtoReader.NoteObject(created, b);
+            a = created;
+        }
+        return a;
+    }
+
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult), a.GetType());
+        }
+        bool firstQuestion = a.FirstQuestion;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(firstQuestion, b);
+        bool lastQuestion = a.LastQuestion;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(lastQuestion, b);
+        bool hasQuestion = a.HasQuestion;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(hasQuestion, b);
+        int remainCount = a.RemainCount;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+        ProtoWriter.WriteInt32(remainCount, b);
+        int questionId = a.QuestionId;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+        ProtoWriter.WriteInt32(questionId, b);
+        string questionText = a.QuestionText;
+        if (questionText != null && questionText != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+            ProtoWriter.WriteString(questionText, b);
+        }
+        bool multiChoose = a.MultiChoose;
+        if (multiChoose != default(bool))
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
+            ProtoWriter.WriteBoolean(multiChoose, b);
+        }
+        System.Collections.Generic.List<string> options = a.Options;
+        if (options != null)
+        {
+            foreach (string item in options)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.String, b);
+                ProtoWriter.WriteString(item, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
 }

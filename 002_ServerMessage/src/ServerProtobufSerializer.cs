@@ -24,10 +24,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         // Int32 values are written as plain varints. The value 300 takes two bytes, and any
         // negative value takes ten because it is sign-extended to 64 bits.
         int seed = message.Seed;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(seed, writer);
         int playerId = message.PlayerId;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(playerId, writer);
         List<Msg_UserInfo> users = message.Users;
         // A null list writes nothing, which is the same output as an empty list, so a reader
@@ -151,7 +151,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Battle2Client_AllUsersEnter), message.GetType());
         }
         int playerId = message.PlayerId;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(playerId, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -197,7 +197,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Battle2Client_AllUsersLoadingFinished), message.GetType());
         }
         int playerId = message.PlayerId;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(playerId, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -245,10 +245,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         // Guid is written as an unsigned varint. Values below 128 take one byte, and the full
         // 64-bit range takes up to ten.
         ulong guid = message.Guid;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteUInt64(guid, writer);
         int roomId = message.RoomId;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(roomId, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -371,7 +371,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Battle2Client_LockStepAction), message.GetType());
         }
         int id = message.Id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         // Actions are written as repeated field-2 sub-messages in list order, so a reader gets
         // them back in the same order.
@@ -455,7 +455,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Battle2Client_LuaMessage), message.GetType());
         }
         int id = message.Id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         // A null payload omits field 2 entirely. An empty array still writes the header and a zero
         // length, two bytes in all (0x12, 0x00).
@@ -597,13 +597,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Battle2Client_RequestReplayRet), message.GetType());
         }
         int battleId = message.BattleId;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(battleId, writer);
         int playerId = message.PlayerId;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(playerId, writer);
         int seed = message.Seed;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(seed, writer);
         List<Msg_UserInfo> users = message.Users;
         // One token variable serves both loops. Each StartSubItem result is consumed by its

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ServerMessage;
-namespace ServerMessage
-{
   public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.TypeModel
   {
     /// <summary>
@@ -20,16 +18,16 @@ namespace ServerMessage
       ulong guid_2 = obj.Guid;
       // A header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. A Guid of 300
       // then follows as the two bytes 0xAC 0x02.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(guid_2, dest);
       bool isCombatReady = obj.IsCombatReady;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isCombatReady, dest);
       bool isCombatStart = obj.IsCombatStart;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isCombatStart, dest);
       bool isCombatOver = obj.IsCombatOver;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isCombatOver, dest);
       string ip = obj.Ip;
       // Null and empty both leave field 5 out, so after a round trip the two cannot be told apart.
@@ -46,19 +44,19 @@ namespace ServerMessage
       // a fresh object.
       if (port != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(port, dest);
       }
       uint authKey = obj.AuthKey;
       if (authKey != 0U)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(authKey, dest);
       }
       int battleId = obj.BattleId;
       if (battleId != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(battleId, dest);
       }
       // Re-emits unknown fields captured when this object was read, so fields this model does not
@@ -225,10 +223,10 @@ namespace ServerMessage
       if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserReconnectResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserReconnectResult), obj.GetType());
       ulong guid_2 = obj.Guid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(guid_2, dest);
       bool isSuccess = obj.IsSuccess;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
@@ -293,10 +291,10 @@ namespace ServerMessage
       if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserRequestCaculateExp))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserRequestCaculateExp), obj.GetType());
       ulong guid = obj.Guid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
       bool eliminateBattleType = obj.IsEliminateBattleType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(eliminateBattleType, dest);
       List<Msg_PlayerCombatData> playerCombatInfoList = obj.PlayerCombatInfoList;
       if (playerCombatInfoList != null)
@@ -329,7 +327,7 @@ namespace ServerMessage
           while (enumerator.MoveNext())
           {
             ulong current = enumerator.Current;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64(current, dest);
           }
         }
@@ -399,7 +397,7 @@ namespace ServerMessage
                   SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                   // HasSubValue turns false once the packed block's length prefix is used up, so
                   // reading stops exactly at the block's end.
-                  while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, source))
+                  while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                     users.Add(source.ReadUInt64());
                   global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
                 }
@@ -470,20 +468,20 @@ namespace ServerMessage
       if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult), obj.GetType());
       ulong guid = obj.Guid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
       // Result is mapped to fixed wire numbers case by case. A member added to QuitRoomResultEnum
       // needs a case here and in both Read methods.
       Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum result = obj.Result;
       // The header goes out before the switch. An unmapped value therefore throws with the header
       // already written, and this serialization is abandoned.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       switch (result)
       {
-        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomRsult_Success:
+        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.Success:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomResult_CountLessThan3:
+        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.RoomNotFound:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
@@ -529,10 +527,10 @@ namespace ServerMessage
             switch (num)
             {
               case 0:
-                roomResultEnum = Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomRsult_Success;
+                roomResultEnum = Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.Success;
                 break;
               case 1:
-                roomResultEnum = Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomResult_CountLessThan3;
+                roomResultEnum = Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.RoomNotFound;
                 break;
               default:
                 source.ThrowEnumException(typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum), num);
@@ -567,13 +565,13 @@ namespace ServerMessage
     /// </summary>
     private static void Write(Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum obj, global::ProtoBuf.ProtoWriter dest)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (obj)
       {
-        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomRsult_Success:
+        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.Success:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomResult_CountLessThan3:
+        case Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.RoomNotFound:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
@@ -588,9 +586,9 @@ namespace ServerMessage
       switch (num)
       {
         case 0:
-          return Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomRsult_Success;
+          return Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.Success;
         case 1:
-          return Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.QuitRoomResult_CountLessThan3;
+          return Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum.RoomNotFound;
         default:
           // ThrowEnumException throws. The return below only satisfies the compiler.
           source.ThrowEnumException(typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum), num);
@@ -606,7 +604,7 @@ namespace ServerMessage
       if ((object) obj.GetType() != (object) typeof (Msg_DataBase2Lobby_ConnectResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_DataBase2Lobby_ConnectResult), obj.GetType());
       bool result = obj.Result;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
       string error = obj.Error;
       if (error != null)
@@ -676,7 +674,7 @@ namespace ServerMessage
       if ((object) obj.GetType() != (object) typeof (Msg_DataBase2Lobby_LoadResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_DataBase2Lobby_LoadResult), obj.GetType());
       int msgId = obj.MsgId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(msgId, dest);
       // Unlike the single string fields, list entries are written even when empty, so an empty key
       // keeps its place in the list.
@@ -700,36 +698,36 @@ namespace ServerMessage
       }
       // SerialNo is always written, even when 0.
       long serialNo = obj.SerialNo;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(serialNo, dest);
       Msg_DataBase2Lobby_LoadResult.ErrorNoEnum errorNo = obj.ErrorNo;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       // The wire numbers come only from this switch, so changing the enum's underlying values
       // leaves the wire format as it is. A member added to the enum needs a case here, or writing
       // it throws.
       switch (errorNo)
       {
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.unknown:
-          // unknown goes out as -1. An int32 varint sign-extends negatives to 64 bits, so this
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Exception:
+          // Exception goes out as -1. An int32 varint sign-extends negatives to 64 bits, so this
           // takes ten bytes: nine 0xFF followed by 0x01.
           global::ProtoBuf.ProtoWriter.WriteInt32(-1, dest);
           break;
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.success:
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Success:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.error:
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.NotFound:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.source_not_ready:
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PrepError:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.source_blocked:
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.PostError:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.enum_not_found:
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.TimeoutError:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.QueryError:
+        case Msg_DataBase2Lobby_LoadResult.ErrorNoEnum.Undone:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -770,4 +768,3 @@ namespace ServerMessage
       global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
     }
   }
-}
