@@ -328,6 +328,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum e, ProtoBuf.ProtoWriter dest) {
     // The enum is framed as field 1 of its own. Its header goes into dest before the value is
     // checked, so it is already written when the else branch throws.
+    // Serialize (key 34) writes no field header before calling this, so this header is the only one.
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     do if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception)))) {
       ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception), dest);
