@@ -7,203 +7,203 @@ using ClientLobbyLuaMessage;
 public sealed partial class ServerProtobufSerializer : TypeModel
 {
     /// <summary>
-    /// Merges fields from the reader into a, or into a new instance when a is null, until
+    /// Merges fields from the reader into obj, or into a new instance when obj is null, until
     /// ReadFieldHeader returns 0 at the end of the message. It never returns null. A message with
     /// no fields still yields a fresh instance holding default values. When a field number repeats,
     /// the last value read wins.
     /// </summary>
-    private static ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData Read(ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData a, ProtoReader b)
+    private static ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData Read(ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             // The instance is created only when the first field arrives, and it is
                             // registered with NoteObject before any value is stored. This lets the
                             // reader's object tracking refer to it while it is still being filled.
-                            // The same create-and-note block guards every path below so that a is
+                            // The same create-and-note block guards every path below so that obj is
                             // non-null before it is touched.
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        ulong value = b.ReadUInt64();
-                        a.UserGuid = value;
+                        ulong value = reader.ReadUInt64();
+                        obj.UserGuid = value;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value2 = b.ReadInt32();
-                        a.Rank = value2;
+                        int value2 = reader.ReadInt32();
+                        obj.Rank = value2;
                         continue;
                     }
                     case 3:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value3 = b.ReadInt32();
-                        a.TribeId = value3;
+                        int value3 = reader.ReadInt32();
+                        obj.TribeId = value3;
                         continue;
                     }
                     case 4:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // If ReadString returns null, the property keeps its current value and is
                         // not overwritten. This matters when merging into an existing instance.
-                        string text = b.ReadString();
+                        string text = reader.ReadString();
                         if (text != null)
                         {
-                            a.UserName = text;
+                            obj.UserName = text;
                             continue;
                         }
                         continue;
                     }
                     case 5:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value4 = b.ReadInt32();
-                        a.TeamType = value4;
+                        int value4 = reader.ReadInt32();
+                        obj.TeamType = value4;
                         continue;
                     }
                     case 6:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value5 = b.ReadInt32();
-                        a.CurLv = value5;
+                        int value5 = reader.ReadInt32();
+                        obj.CurLv = value5;
                         continue;
                     }
                     case 7:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value6 = b.ReadInt32();
-                        a.TalentCardId = value6;
+                        int value6 = reader.ReadInt32();
+                        obj.TalentCardId = value6;
                         continue;
                     }
                     case 8:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value7 = b.ReadInt32();
-                        a.DieTimes = value7;
+                        int value7 = reader.ReadInt32();
+                        obj.DieTimes = value7;
                         continue;
                     }
                     case 9:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value8 = b.ReadInt32();
-                        a.EliminateMerNum = value8;
+                        int value8 = reader.ReadInt32();
+                        obj.EliminateMerNum = value8;
                         continue;
                     }
                     case 10:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value9 = b.ReadInt32();
-                        a.ForceType = value9;
+                        int value9 = reader.ReadInt32();
+                        obj.ForceType = value9;
                         continue;
                     }
                     case 11:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // BattleTime is read as an unsigned 32-bit varint. The writer side must
                         // use WriteUInt32 with the same field number, or values at and above 2^31
                         // will not survive the round trip.
-                        uint value10 = b.ReadUInt32();
-                        a.BattleTime = value10;
+                        uint value10 = reader.ReadUInt32();
+                        obj.BattleTime = value10;
                         continue;
                     }
                     case 12:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value11 = b.ReadInt32();
-                        a.Res = value11;
+                        int value11 = reader.ReadInt32();
+                        obj.Res = value11;
                         continue;
                     }
                 }
                 // Any field number that is not 1 to 12 lands here. Its raw bytes are kept as
                 // extension data on the object instead of being dropped, so they can be written
                 // back out by AppendExtensionData when the message is serialized again.
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
         // Reached when the message ended before any field created the instance, for example with a
         // zero-length payload.
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData created = new ClientLobbyCSharpMessage.Msg_PlayerCombatSettlementData();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
@@ -211,163 +211,163 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     /// are zero. A negative value takes ten bytes on the wire because it is not zigzag-encoded.
     /// Extension data kept from an earlier read is appended last, after the known fields.
     /// </summary>
-    private static void Write(ClientLobbyCSharpMessage.Msg_Pong a, ProtoWriter b)
+    private static void Write(ClientLobbyCSharpMessage.Msg_Pong obj, ProtoWriter writer)
     {
         // Only the exact type is accepted. A derived instance throws instead of being written as
         // its base type, because fields added by the subclass would otherwise be lost without any
         // error.
-        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_Pong))
+        if (obj.GetType() != typeof(ClientLobbyCSharpMessage.Msg_Pong))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_Pong), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_Pong), obj.GetType());
         }
-        long sendPingTime = a.SendPingTime;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt64(sendPingTime, b);
-        long sendPongTime = a.SendPongTime;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt64(sendPongTime, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        long sendPingTime = obj.SendPingTime;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(sendPingTime, writer);
+        long sendPongTime = obj.SendPongTime;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt64(sendPongTime, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same merge loop as the other readers. Field 1 maps to SendPingTime and field 2 to
     /// SendPongTime, matching the field numbers used in Write.
     /// </summary>
-    private static ClientLobbyCSharpMessage.Msg_Pong Read(ClientLobbyCSharpMessage.Msg_Pong a, ProtoReader b)
+    private static ClientLobbyCSharpMessage.Msg_Pong Read(ClientLobbyCSharpMessage.Msg_Pong obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        long value = b.ReadInt64();
-                        a.SendPingTime = value;
+                        long value = reader.ReadInt64();
+                        obj.SendPingTime = value;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        long value2 = b.ReadInt64();
-                        a.SendPongTime = value2;
+                        long value2 = reader.ReadInt64();
+                        obj.SendPongTime = value2;
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyCSharpMessage.Msg_Pong created = new ClientLobbyCSharpMessage.Msg_Pong();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Guid is always written. Name is skipped only when it is null, so an empty string still goes
     /// out as field 2 with a length of zero.
     /// </summary>
-    private static void Write(ClientLobbyCSharpMessage.Msg_RoleInfo a, ProtoWriter b)
+    private static void Write(ClientLobbyCSharpMessage.Msg_RoleInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_RoleInfo))
+        if (obj.GetType() != typeof(ClientLobbyCSharpMessage.Msg_RoleInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_RoleInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_RoleInfo), obj.GetType());
         }
-        ulong guid = a.Guid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(guid, b);
-        string name = a.Name;
+        ulong guid = obj.Guid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(guid, writer);
+        string name = obj.Name;
         if (name != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(name, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// A Name field that is missing or null leaves the existing Name unchanged.
     /// </summary>
-    private static ClientLobbyCSharpMessage.Msg_RoleInfo Read(ClientLobbyCSharpMessage.Msg_RoleInfo a, ProtoReader b)
+    private static ClientLobbyCSharpMessage.Msg_RoleInfo Read(ClientLobbyCSharpMessage.Msg_RoleInfo obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        ulong value = b.ReadUInt64();
-                        a.Guid = value;
+                        ulong value = reader.ReadUInt64();
+                        obj.Guid = value;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string text = b.ReadString();
+                        string text = reader.ReadString();
                         if (text != null)
                         {
-                            a.Name = text;
+                            obj.Name = text;
                             continue;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyCSharpMessage.Msg_RoleInfo created = new ClientLobbyCSharpMessage.Msg_RoleInfo();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
@@ -375,141 +375,141 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     /// keeps whatever Version its target instance already had, rather than receiving an empty
     /// string. AuthKey is always written as an unsigned 32-bit varint.
     /// </summary>
-    private static void Write(ClientLobbyCSharpMessage.Msg_ShakeHands a, ProtoWriter b)
+    private static void Write(ClientLobbyCSharpMessage.Msg_ShakeHands obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_ShakeHands))
+        if (obj.GetType() != typeof(ClientLobbyCSharpMessage.Msg_ShakeHands))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_ShakeHands), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_ShakeHands), obj.GetType());
         }
-        uint authKey = a.AuthKey;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt32(authKey, b);
-        string version = a.Version;
+        uint authKey = obj.AuthKey;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(authKey, writer);
+        string version = obj.Version;
         if (version != null && version != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(version, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(version, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Field 1 maps to AuthKey (uint) and field 2 to Version. Both must keep the same numbers and
     /// wire types as in Write.
     /// </summary>
-    private static ClientLobbyCSharpMessage.Msg_ShakeHands Read(ClientLobbyCSharpMessage.Msg_ShakeHands a, ProtoReader b)
+    private static ClientLobbyCSharpMessage.Msg_ShakeHands Read(ClientLobbyCSharpMessage.Msg_ShakeHands obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        uint value = b.ReadUInt32();
-                        a.AuthKey = value;
+                        uint value = reader.ReadUInt32();
+                        obj.AuthKey = value;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string text = b.ReadString();
+                        string text = reader.ReadString();
                         if (text != null)
                         {
-                            a.Version = text;
+                            obj.Version = text;
                             continue;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyCSharpMessage.Msg_ShakeHands created = new ClientLobbyCSharpMessage.Msg_ShakeHands();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Result is always written, so a result of 0 is present on the wire and is never implied by
     /// absence.
     /// </summary>
-    private static void Write(ClientLobbyCSharpMessage.Msg_ShakeHandsRet a, ProtoWriter b)
+    private static void Write(ClientLobbyCSharpMessage.Msg_ShakeHandsRet obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_ShakeHandsRet))
+        if (obj.GetType() != typeof(ClientLobbyCSharpMessage.Msg_ShakeHandsRet))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_ShakeHandsRet), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_ShakeHandsRet), obj.GetType());
         }
-        int result = a.Result;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(result, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int result = obj.Result;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(result, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyCSharpMessage.Msg_ShakeHandsRet Read(ClientLobbyCSharpMessage.Msg_ShakeHandsRet a, ProtoReader b)
+    private static ClientLobbyCSharpMessage.Msg_ShakeHandsRet Read(ClientLobbyCSharpMessage.Msg_ShakeHandsRet obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 // With a single known field, the check is a plain comparison. Every other field
                 // number goes into extension data.
                 if (num != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientLobbyCSharpMessage.Msg_ShakeHandsRet created = new ClientLobbyCSharpMessage.Msg_ShakeHandsRet();
-                        ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyCSharpMessage.Msg_ShakeHandsRet created = new ClientLobbyCSharpMessage.Msg_ShakeHandsRet();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int value = b.ReadInt32();
-                a.Result = value;
+                int value = reader.ReadInt32();
+                obj.Result = value;
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyCSharpMessage.Msg_ShakeHandsRet created = new ClientLobbyCSharpMessage.Msg_ShakeHandsRet();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
@@ -518,16 +518,16 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     /// list writes no field 2 at all, and an empty list writes the same bytes as a null one, so the
     /// reader cannot tell the two apart.
     /// </summary>
-    private static void Write(ClientLobbyCSharpMessage.Msg_TalentPageStruct a, ProtoWriter b)
+    private static void Write(ClientLobbyCSharpMessage.Msg_TalentPageStruct obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyCSharpMessage.Msg_TalentPageStruct))
+        if (obj.GetType() != typeof(ClientLobbyCSharpMessage.Msg_TalentPageStruct))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_TalentPageStruct), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyCSharpMessage.Msg_TalentPageStruct), obj.GetType());
         }
-        int tribeId = a.TribeId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(tribeId, b);
-        System.Collections.Generic.List<int> talentPage = a.TalentPage;
+        int tribeId = obj.TribeId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(tribeId, writer);
+        System.Collections.Generic.List<int> talentPage = obj.TalentPage;
         if (talentPage != null)
         {
             // Each element gets its own header because the reader's unpacked branch expects
@@ -538,49 +538,49 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                    ProtoWriter.WriteInt32(current, b);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                    ProtoWriter.WriteInt32(current, writer);
                 }
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a talent page and accepts both repeated encodings of field 2: one varint per field
     /// header, or a packed length-delimited block. Values are appended, so when the reader merges
     /// into an existing instance the new entries go after the ones already in TalentPage.
     /// </summary>
-    private static ClientLobbyCSharpMessage.Msg_TalentPageStruct Read(ClientLobbyCSharpMessage.Msg_TalentPageStruct a, ProtoReader b)
+    private static ClientLobbyCSharpMessage.Msg_TalentPageStruct Read(ClientLobbyCSharpMessage.Msg_TalentPageStruct obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value = b.ReadInt32();
-                        a.TribeId = value;
+                        int value = reader.ReadInt32();
+                        obj.TribeId = value;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        System.Collections.Generic.List<int> talentPage = a.TalentPage;
+                        System.Collections.Generic.List<int> talentPage = obj.TalentPage;
                         if (talentPage == null)
                         {
                             talentPage = new System.Collections.Generic.List<int>();
@@ -590,15 +590,15 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         // going only while the very next header carries the same field number. A
                         // field 2 that comes back after another field starts a new pass through
                         // this case and appends again.
-                        if (b.WireType != WireType.String)
+                        if (reader.WireType != WireType.String)
                         {
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                int item = b.ReadInt32();
+                                int item = reader.ReadInt32();
                                 talentPage.Add(item);
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
@@ -606,60 +606,60 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             // of varints. HasSubValue stops at the end of that payload, and
                             // EndSubItem checks that exactly the declared length was consumed. An
                             // empty packed block adds nothing.
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                int item2 = b.ReadInt32();
+                                int item2 = reader.ReadInt32();
                                 talentPage.Add(item2);
                             }
-                            ProtoReader.EndSubItem(token, b);
+                            ProtoReader.EndSubItem(token, reader);
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyCSharpMessage.Msg_TalentPageStruct created = new ClientLobbyCSharpMessage.Msg_TalentPageStruct();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Both fields are always written. IsAccpet is encoded as a varint 0 or 1 under field 2.
     /// </summary>
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request), obj.GetType());
         }
-        ulong sendInviteGuid = a.SendInviteGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(sendInviteGuid, b);
-        bool isAccpet = a.IsAccpet;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(isAccpet, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong sendInviteGuid = obj.SendInviteGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(sendInviteGuid, writer);
+        bool isAccpet = obj.IsAccpet;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(isAccpet, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 // Field 1 maps to SendInviteGuid and field 2 to IsAccpet. Anything else is kept as
@@ -669,2197 +669,2197 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                 {
                     if (num != 2)
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
-                        ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    bool value = b.ReadBoolean();
-                    a.IsAccpet = value;
+                    bool value = reader.ReadBoolean();
+                    obj.IsAccpet = value;
                     continue;
                 }
                 else
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
-                        ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    ulong value2 = b.ReadUInt64();
-                    a.SendInviteGuid = value2;
+                    ulong value2 = reader.ReadUInt64();
+                    obj.SendInviteGuid = value2;
                     continue;
                 }
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AccpetInvite_Request();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// QuestionId is always written. Answer is skipped only when it is null, so an empty answer is
     /// still sent as a zero-length field 2.
     /// </summary>
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion), obj.GetType());
         }
-        int questionId = a.QuestionId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(questionId, b);
-        string answer = a.Answer;
+        int questionId = obj.QuestionId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(questionId, writer);
+        string answer = obj.Answer;
         if (answer != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(answer, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(answer, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// A null string from the reader leaves Answer unchanged. An empty string replaces it.
     /// </summary>
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int value = b.ReadInt32();
-                        a.QuestionId = value;
+                        int value = reader.ReadInt32();
+                        obj.QuestionId = value;
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string text = b.ReadString();
+                        string text = reader.ReadString();
                         if (text != null)
                         {
-                            a.Answer = text;
+                            obj.Answer = text;
                             continue;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_AnswerQuestion();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// TeamType is always written, including when it is zero.
     /// </summary>
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request), obj.GetType());
         }
-        int teamType = a.TeamType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(teamType, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int teamType = obj.TeamType;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(teamType, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 if (num != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request();
-                        ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int value = b.ReadInt32();
-                a.TeamType = value;
+                int value = reader.ReadInt32();
+                obj.TeamType = value;
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_CreateTeam_Request();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// TribeId is always written, including when it is zero.
     /// </summary>
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest), obj.GetType());
         }
-        int tribeId = a.TribeId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(tribeId, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int tribeId = obj.TribeId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(tribeId, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 if (num != 1)
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
                         ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest();
-                        ProtoReader.NoteObject(created, b);
-                        a = created;
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     continue;
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int value = b.ReadInt32();
-                a.TribeId = value;
+                int value = reader.ReadInt32();
+                obj.TribeId = value;
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetIdentitySetRequest();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// This message declares no fields, so only extension data, if any, is written. An instance
     /// created locally produces an empty payload.
     /// </summary>
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Because no field is known, every field that arrives is stored as extension data. A message
     /// with no fields still returns a new instance.
     /// </summary>
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetNextQuestion();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Request();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response), obj.GetType());
         }
-        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo> friends = a.Friends;
+        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo> friends = obj.Friends;
         if (friends != null)
         {
             foreach (ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo item in friends)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo> friends = a.Friends;
+                        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo> friends = obj.Friends;
                         if (friends == null)
                         {
                             friends = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo>();
                         }
-                        int fieldNumber = b.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo item = Read((ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo)null, b);
-                            ProtoReader.EndSubItem(token, b);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo item = Read((ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             friends.Add(item);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_GetTeamFriendList_Response();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request), obj.GetType());
         }
-        ulong friendGuid = a.FriendGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(friendGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong friendGuid = obj.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(friendGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendGuid = b.ReadUInt64();
+                        obj.FriendGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_InviteFriend_Request();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend), obj.GetType());
         }
-        ulong friendGuid = a.FriendGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(friendGuid, b);
-        string verificationInfo = a.VerificationInfo;
+        ulong friendGuid = obj.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(friendGuid, writer);
+        string verificationInfo = obj.VerificationInfo;
         if (verificationInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(verificationInfo, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(verificationInfo, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendGuid = b.ReadUInt64();
+                        obj.FriendGuid = reader.ReadUInt64();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string verificationInfo = b.ReadString();
+                        string verificationInfo = reader.ReadString();
                         if (verificationInfo != null)
                         {
-                            a.VerificationInfo = verificationInfo;
+                            obj.VerificationInfo = verificationInfo;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAddfriend();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend), obj.GetType());
         }
-        ulong friendGuid = a.FriendGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(friendGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong friendGuid = obj.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(friendGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendGuid = b.ReadUInt64();
+                        obj.FriendGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestAgreeToAddFriend();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement), obj.GetType());
         }
-        bool isWin = a.IsWin;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(isWin, b);
-        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData> playerCombatInfoList = a.PlayerCombatInfoList;
+        bool isWin = obj.IsWin;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(isWin, writer);
+        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData> playerCombatInfoList = obj.PlayerCombatInfoList;
         if (playerCombatInfoList != null)
         {
             foreach (ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData item in playerCombatInfoList)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.IsWin = b.ReadBoolean();
+                        obj.IsWin = reader.ReadBoolean();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData> playerCombatInfoList = a.PlayerCombatInfoList;
+                        System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData> playerCombatInfoList = obj.PlayerCombatInfoList;
                         if (playerCombatInfoList == null)
                         {
                             playerCombatInfoList = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData>();
                         }
-                        int fieldNumber = b.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData item = Read((ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData)null, b);
-                            ProtoReader.EndSubItem(token, b);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData item = Read((ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
                             playerCombatInfoList.Add(item);
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestBattleSettlement();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestCancelMatch();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail), obj.GetType());
         }
-        ulong mailGuid = a.MailGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(mailGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong mailGuid = obj.MailGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(mailGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.MailGuid = b.ReadUInt64();
+                        obj.MailGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMail();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestDeleteMailsQuickly();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendList();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestFriendRequestList();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment), obj.GetType());
         }
-        ulong mailGuid = a.MailGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(mailGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong mailGuid = obj.MailGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(mailGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.MailGuid = b.ReadUInt64();
+                        obj.MailGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachment();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestGetMailAttachmentsQuickly();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsHaveFriendRequest();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestIsReadAllMails();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch), obj.GetType());
         }
-        int battleId = a.BattleId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(battleId, b);
-        bool isAutoFilling = a.IsAutoFilling;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(isAutoFilling, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int battleId = obj.BattleId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(battleId, writer);
+        bool isAutoFilling = obj.IsAutoFilling;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(isAutoFilling, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.BattleId = b.ReadInt32();
+                        obj.BattleId = reader.ReadInt32();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.IsAutoFilling = b.ReadBoolean();
+                        obj.IsAutoFilling = reader.ReadBoolean();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestMatch();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRankList();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail), obj.GetType());
         }
-        ulong mailGuid = a.MailGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(mailGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong mailGuid = obj.MailGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(mailGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.MailGuid = b.ReadUInt64();
+                        obj.MailGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestReadMail();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend), obj.GetType());
         }
-        ulong friendGuid = a.FriendGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(friendGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong friendGuid = obj.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(friendGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendGuid = b.ReadUInt64();
+                        obj.FriendGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestRefuseToAddFriend();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend), obj.GetType());
         }
-        string friendName = a.FriendName;
+        string friendName = obj.FriendName;
         if (friendName != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(friendName, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(friendName, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string friendName = b.ReadString();
+                        string friendName = reader.ReadString();
                         if (friendName != null)
                         {
-                            a.FriendName = friendName;
+                            obj.FriendName = friendName;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestSearchfriend();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest), obj.GetType());
         }
-        int id = a.Id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(id, b);
-        string name = a.Name;
+        int id = obj.Id;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(id, writer);
+        string name = obj.Name;
         if (name != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(name, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string email = a.Email;
+        string email = obj.Email;
         if (email != null && email != "")
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(email, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(email, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.Id = b.ReadInt32();
+                        obj.Id = reader.ReadInt32();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string name = b.ReadString();
+                        string name = reader.ReadString();
                         if (name != null)
                         {
-                            a.Name = name;
+                            obj.Name = name;
                         }
                         continue;
                     }
                     case 3:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string email = b.ReadString();
+                        string email = reader.ReadString();
                         if (email != null)
                         {
-                            a.Email = email;
+                            obj.Email = email;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTest();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestTribeInfo();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend), obj.GetType());
         }
-        ulong friendGuid = a.FriendGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(friendGuid, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ulong friendGuid = obj.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(friendGuid, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendGuid = b.ReadUInt64();
+                        obj.FriendGuid = reader.ReadUInt64();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUnfriend();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_RequestUserMailList();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest), obj.GetType());
         }
-        int tribeId = a.TribeId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(tribeId, b);
-        System.Collections.Generic.List<int> identitySet = a.IdentitySet;
+        int tribeId = obj.TribeId;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(tribeId, writer);
+        System.Collections.Generic.List<int> identitySet = obj.IdentitySet;
         if (identitySet != null)
         {
             foreach (int item in identitySet)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.TribeId = b.ReadInt32();
+                        obj.TribeId = reader.ReadInt32();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        System.Collections.Generic.List<int> identitySet = a.IdentitySet;
+                        System.Collections.Generic.List<int> identitySet = obj.IdentitySet;
                         if (identitySet == null)
                         {
                             identitySet = new System.Collections.Generic.List<int>();
                         }
-                        if (b.WireType != WireType.String)
+                        if (reader.WireType != WireType.String)
                         {
-                            int fieldNumber = b.FieldNumber;
+                            int fieldNumber = reader.FieldNumber;
                             do
                             {
-                                identitySet.Add(b.ReadInt32());
+                                identitySet.Add(reader.ReadInt32());
                             }
-                            while (b.TryReadFieldHeader(fieldNumber));
+                            while (reader.TryReadFieldHeader(fieldNumber));
                         }
                         else
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                identitySet.Add(b.ReadInt32());
+                                identitySet.Add(reader.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(token, b);
+                            ProtoReader.EndSubItem(token, reader);
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetIdentitySetRequest();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest), obj.GetType());
         }
-        int talentPageCol = a.TalentPageCol;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(talentPageCol, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int talentPageCol = obj.TalentPageCol;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(talentPageCol, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.TalentPageCol = b.ReadInt32();
+                        obj.TalentPageCol = reader.ReadInt32();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_SetTalentPageColRequest();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartCombat();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request), obj.GetType());
         }
-        int teamNo = a.TeamNo;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteInt32(teamNo, b);
-        int battleId = a.BattleId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteInt32(battleId, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        int teamNo = obj.TeamNo;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(teamNo, writer);
+        int battleId = obj.BattleId;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(battleId, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.TeamNo = b.ReadInt32();
+                        obj.TeamNo = reader.ReadInt32();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.BattleId = b.ReadInt32();
+                        obj.BattleId = reader.ReadInt32();
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_StartTeamMatch_Request();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request Read(ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request created = new ClientLobbyLuaMessage.LuaMsg_Client2Lobby_TeamStateChange_Request();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_FriendInfo a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_FriendInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_FriendInfo))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_FriendInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_FriendInfo), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_FriendInfo), obj.GetType());
         }
-        ulong friendGuid = a.FriendGuid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt64(friendGuid, b);
-        string friendName = a.FriendName;
+        ulong friendGuid = obj.FriendGuid;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64(friendGuid, writer);
+        string friendName = obj.FriendName;
         if (friendName != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(friendName, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(friendName, writer);
         }
-        int friendLevel = a.FriendLevel;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteInt32(friendLevel, b);
-        bool friendIsBoy = a.FriendIsBoy;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(friendIsBoy, b);
-        int friendState = a.FriendState;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt32(friendState, b);
-        string friendExtraInfo = a.FriendExtraInfo;
+        int friendLevel = obj.FriendLevel;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(friendLevel, writer);
+        bool friendIsBoy = obj.FriendIsBoy;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(friendIsBoy, writer);
+        int friendState = obj.FriendState;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(friendState, writer);
+        string friendExtraInfo = obj.FriendExtraInfo;
         if (friendExtraInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoWriter.WriteString(friendExtraInfo, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(friendExtraInfo, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_FriendInfo Read(ClientLobbyLuaMessage.LuaMsg_FriendInfo a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_FriendInfo Read(ClientLobbyLuaMessage.LuaMsg_FriendInfo obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendGuid = b.ReadUInt64();
+                        obj.FriendGuid = reader.ReadUInt64();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string friendName = b.ReadString();
+                        string friendName = reader.ReadString();
                         if (friendName != null)
                         {
-                            a.FriendName = friendName;
+                            obj.FriendName = friendName;
                         }
                         continue;
                     }
                     case 3:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendLevel = b.ReadInt32();
+                        obj.FriendLevel = reader.ReadInt32();
                         continue;
                     }
                     case 4:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendIsBoy = b.ReadBoolean();
+                        obj.FriendIsBoy = reader.ReadBoolean();
                         continue;
                     }
                     case 5:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.FriendState = b.ReadInt32();
+                        obj.FriendState = reader.ReadInt32();
                         continue;
                     }
                     case 6:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        string friendExtraInfo = b.ReadString();
+                        string friendExtraInfo = reader.ReadString();
                         if (friendExtraInfo != null)
                         {
-                            a.FriendExtraInfo = friendExtraInfo;
+                            obj.FriendExtraInfo = friendExtraInfo;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_FriendInfo created = new ClientLobbyLuaMessage.LuaMsg_FriendInfo();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AccpetInvite_Response();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_AnswerQuestionResult();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CancelMatchResult();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response), obj.GetType());
         }
-        bool isSuccess = a.IsSuccess;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(isSuccess, b);
-        ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = a.TeamInfo;
+        bool isSuccess = obj.IsSuccess;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(isSuccess, writer);
+        ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = obj.TeamInfo;
         if (teamInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(teamInfo, b);
-            Write(teamInfo, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(teamInfo, writer);
+            Write(teamInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
                 switch (num)
                 {
                     case 1:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        a.IsSuccess = b.ReadBoolean();
+                        obj.IsSuccess = reader.ReadBoolean();
                         continue;
                     }
                     case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
-                            ProtoReader.NoteObject(created, b);
-                            a = created;
+                            ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        SubItemToken token = ProtoReader.StartSubItem(b);
-                        ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = Read(a.TeamInfo, b);
-                        ProtoReader.EndSubItem(token, b);
+                        SubItemToken token = ProtoReader.StartSubItem(reader);
+                        ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = Read(obj.TeamInfo, reader);
+                        ProtoReader.EndSubItem(token, reader);
                         if (teamInfo != null)
                         {
-                            a.TeamInfo = teamInfo;
+                            obj.TeamInfo = teamInfo;
                         }
                         continue;
                     }
                 }
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_CreateTeam_Response();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response), obj.GetType());
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
-    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response a, ProtoReader b)
+    private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response obj, ProtoReader reader)
     {
         while (true)
         {
             int num;
-            bool hasField = (num = b.ReadFieldHeader()) > 0;
+            bool hasField = (num = reader.ReadFieldHeader()) > 0;
             if (hasField)
             {
-                if (a == null)
+                if (obj == null)
                 {
                     ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response();
-                    ProtoReader.NoteObject(created, b);
-                    a = created;
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                b.AppendExtensionData(a);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             break;
         }
-        if (a == null)
+        if (obj == null)
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response created = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_DeleteTeam_Response();
-            ProtoReader.NoteObject(created, b);
-            a = created;
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
-        return a;
+        return obj;
     }
 
-    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult a, ProtoWriter b)
+    private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult))
+        if (obj.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult), obj.GetType());
         }
-        bool firstQuestion = a.FirstQuestion;
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(firstQuestion, b);
-        bool lastQuestion = a.LastQuestion;
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(lastQuestion, b);
-        bool hasQuestion = a.HasQuestion;
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(hasQuestion, b);
-        int remainCount = a.RemainCount;
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(remainCount, b);
-        int questionId = a.QuestionId;
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteInt32(questionId, b);
-        string questionText = a.QuestionText;
+        bool firstQuestion = obj.FirstQuestion;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(firstQuestion, writer);
+        bool lastQuestion = obj.LastQuestion;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(lastQuestion, writer);
+        bool hasQuestion = obj.HasQuestion;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(hasQuestion, writer);
+        int remainCount = obj.RemainCount;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(remainCount, writer);
+        int questionId = obj.QuestionId;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(questionId, writer);
+        string questionText = obj.QuestionText;
         if (questionText != null && questionText != "")
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoWriter.WriteString(questionText, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(questionText, writer);
         }
-        bool multiChoose = a.MultiChoose;
+        bool multiChoose = obj.MultiChoose;
         if (multiChoose != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(multiChoose, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(multiChoose, writer);
         }
-        System.Collections.Generic.List<string> options = a.Options;
+        System.Collections.Generic.List<string> options = obj.Options;
         if (options != null)
         {
             foreach (string item in options)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-                ProtoWriter.WriteString(item, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+                ProtoWriter.WriteString(item, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
