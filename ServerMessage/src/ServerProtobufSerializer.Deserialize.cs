@@ -36,9 +36,6 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 8:return Read((Msg_Battle2Client_ReconnectLockstepRet) value, source);
 			case 9:return Read((Msg_Battle2Client_RequestReplayRet) value, source);
 			case 10:return Read((Msg_Client2Battle_ClientEnter) value, source);
-			// _34 is used instead of a direct cast because this key decodes an enum. Unboxing a
-			// null object to a value type throws NullReferenceException, so the null case has to
-			// be handled separately.
 			case 11:return Read((Msg_Client2Battle_CombatEliminated) value, source);
 			case 12:return Read((Msg_Client2Battle_CombatOver) value, source);
 			case 13:return Read((Msg_Client2Battle_LoadingFinished) value, source);
@@ -69,9 +66,12 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 31:return Read((LuaMsg_Client2Battle_SelectHero) value, source);
 			case 32:return Read((ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady) value, source);
 			case 33:return Read((LuaMsg_Client2Battle_SendTalkMsgRoom_Request) value, source);
+			// ReadTalkMsgRoomErrorNo is used instead of a direct cast because this key decodes an
+			// enum. Unboxing a null object to a value type throws NullReferenceException, so the
+			// null case has to be handled separately.
 			// Key 34 is the only battle-side key that decodes a nested enum, so it is routed
 			// through a helper instead of being cast directly.
-			case 34:return _34(value,source);
+			case 34:return ReadTalkMsgRoomErrorNo(value,source);
 			case 35:return Read((LuaMsg_Client2Battle_SetTalentPageColRequest) value, source);
 			case 36:return Read((Msg_Client2Lobby_CreateRole) value, source);
 			case 37:return Read((Msg_Client2Lobby_DirectLogin) value, source);
@@ -93,7 +93,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 53:return Read((Msg_Lobby2Client_RequestQuitBattleResult) value, source);
 			// Key 54 decodes an enum nested in Msg_Lobby2Client_RequestQuitBattleResult, not the
 			// message type itself; key 53 is the message.
-			case 54:return _54(value,source);
+			case 54:return ReadQuitResult(value,source);
 			case 55:return Read((Msg_Lobby2Client_ResponseConfig) value, source);
 			case 56:return Read((Msg_Lobby2Client_ResponseProvidedNickNames) value, source);
 			case 57:return Read((Msg_Lobby2Client_ResponseRoomInfo) value, source);
@@ -157,10 +157,6 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 115:return Read((LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly) value, source);
 			case 116:return Read((LuaMsg_Lobby2Client_ResponseFriendList) value, source);
 			case 117:return Read((LuaMsg_Lobby2Client_ResponseFriendRequestList) value, source);
-			// Keys 141 to 154 decode the LuaMessage copies of types that also exist in the client
-			// namespaces. For example, key 146 and key 86 both name
-			// LuaMsg_Client2Lobby_RequestMatch, but from different namespaces, so they decode
-			// different types.
 			case 118:return Read((LuaMsg_Lobby2Client_ResponseGetMailAttachment) value, source);
 			case 119:return Read((LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly) value, source);
 			case 120:return Read((LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest) value, source);
@@ -184,6 +180,10 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 138:return Read((LuaMsg_TeamStruct) value, source);
 			case 139:return Read((LuaMsg_UserInfo) value, source);
 			case 140:return Read((LuaMsg_UserMailData) value, source);
+			// Keys 141 to 154 decode the LuaMessage copies of types that also exist in the client
+			// namespaces. For example, key 146 and key 86 both name
+			// LuaMsg_Client2Lobby_RequestMatch, but from different namespaces, so they decode
+			// different types.
 			case 141:return Read((LuaMessage.LuaMsg_Battle2Client_ResponseTest) value, source);
 			case 142:return Read((LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult) value, source);
 			case 143:return Read((LuaMessage.LuaMsg_Client2Battle_RequestTest) value, source);
@@ -201,7 +201,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 155:return Read((Msg_Battle2Lobby_BattleFinish) value, source);
 			// Key 156 is the result enum nested in Msg_Battle2Lobby_BattleFinish; key 155 decodes
 			// the enclosing message.
-			case 156:return _156(value,source);
+			case 156:return ReadBattleResult(value,source);
 			case 157:return Read((Msg_Battle2Lobby_CreateRoomResult) value, source);
 			case 158:return Read((Msg_Battle2Lobby_LobbyUserDropResult) value, source);
 			case 159:return Read((Msg_Battle2Lobby_ResponseRoomInfo) value, source);
@@ -209,15 +209,15 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 161:return Read((Msg_Battle2Lobby_UserRequestCaculateExp) value, source);
 			case 162:return Read((Msg_Battle2Lobby_UserRequestQuitRoomResult) value, source);
 			// Key 163 is the enum nested in the quit-room result message decoded by key 162.
-			case 163:return _163(value,source);
+			case 163:return ReadQuitRoomResult(value,source);
 			case 164:return Read((Msg_DataBase2Lobby_ConnectResult) value, source);
 			case 165:return Read((Msg_DataBase2Lobby_LoadResult) value, source);
 			// Key 166 is the error enum of the load result decoded by key 165.
-			case 166:return _166(value,source);
+			case 166:return ReadLoadResultErrorNo(value,source);
 			case 167:return Read((Msg_DataBase2Lobby_LoadResultRow) value, source);
 			case 168:return Read((Msg_DataBase2Lobby_SaveResult) value, source);
 			// Key 169 is the error enum of the save result decoded by key 168.
-			case 169:return _169(value,source);
+			case 169:return ReadSaveResultErrorNo(value,source);
 			case 170:return Read((Msg_Lobby2Battle_CreateRoom) value, source);
 			case 171:return Read((Msg_Lobby2Battle_LobbyUserDrop) value, source);
 			case 172:return Read((Msg_Lobby2Battle_RequestRoomInfo) value, source);
@@ -228,7 +228,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 			case 177:return Read((Msg_Lobby2DataBase_Load) value, source);
 			case 178:return Read((Msg_Lobby2DataBase_LoadRequestItem) value, source);
 			// Key 179 is the load type enum nested in the request item decoded by key 178.
-			case 179:return _179(value,source);
+			case 179:return ReadLoadType(value,source);
 			case 180:return Read((Msg_Lobby2DataBase_Save) value, source);
 			case 181:return Read((Msg_Lobby2DataBase_SaveUserData) value, source);
 			case 182:return Read((Msg_PlayerCombatData) value, source);
@@ -238,7 +238,8 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Reached only by the default branch. Callers must treat null as "key not handled" rather
 		// than as an empty message.
 		return null;
-	}		internal static object _34(object value, ProtoReader source)
+	}
+	internal static object ReadTalkMsgRoomErrorNo(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -249,9 +250,9 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 		return Read(new ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum(), source);
 	}
 	/// <summary>
-	/// Same null-to-default pattern as _34, here for the quit-result enum of key 54.
+	/// Same null-to-default pattern as ReadTalkMsgRoomErrorNo, here for the quit-result enum of key 54.
 	/// </summary>
-	internal static object _54(object value, ProtoReader source)
+	internal static object ReadQuitResult(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -262,7 +263,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same null-to-default pattern for the battle result enum of key 156.
 	/// </summary>
-	internal static object _156(object value, ProtoReader source)
+	internal static object ReadBattleResult(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -273,7 +274,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same null-to-default pattern for the quit-room result enum of key 163.
 	/// </summary>
-	internal static object _163(object value, ProtoReader source)
+	internal static object ReadQuitRoomResult(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -284,7 +285,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same null-to-default pattern for the load error enum of key 166.
 	/// </summary>
-	internal static object _166(object value, ProtoReader source)
+	internal static object ReadLoadResultErrorNo(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -295,7 +296,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same null-to-default pattern for the save error enum of key 169.
 	/// </summary>
-	internal static object _169(object value, ProtoReader source)
+	internal static object ReadSaveResultErrorNo(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
@@ -306,7 +307,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same null-to-default pattern for the load type enum of key 179.
 	/// </summary>
-	internal static object _179(object value, ProtoReader source)
+	internal static object ReadLoadType(object value, ProtoReader source)
 	{
 		if (value != null)
 		{
