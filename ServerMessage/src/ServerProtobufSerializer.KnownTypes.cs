@@ -25,17 +25,12 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_AllUsersLoadingFinished), 2);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_BattleUserDrop), 3);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_CollectCombatDataFinish), 4);
-        // Msg_Ping and Msg_Pong appear both here and under ClientLobbyCSharpMessage at 59 and 61.
-        // They are distinct types in different namespaces, so each gets its own index and the
-        // lookup never confuses the two.
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_KickUser), 5);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_LockStepAction), 6);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_LuaMessage), 7);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_ReconnectLockstepRet), 8);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet), 9);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter), 10);
-        // Lua message types live in their own namespaces and are indexed separately from the C#
-        // message types they may travel inside, such as Msg_Client2Battle_LuaMessage at 15.
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated), 11);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver), 12);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished), 13);
@@ -44,15 +39,18 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep), 16);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay), 17);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData), 18);
-        // Nested enum types are registered with their own index, just like messages, so the
-        // serializer can handle them when they appear as fields.
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_LockStepAction), 19);
+        // Msg_Ping and Msg_Pong appear both here and under ClientLobbyCSharpMessage at 59 and 61.
+        // They are distinct types in different namespaces, so each gets its own index and the
+        // lookup never confuses the two.
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Ping), 20);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_PlayerCombatInfo), 21);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_Pong), 22);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_ShakeHands), 23);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_ShakeHandsRet), 24);
         knownTypes.Add(typeof(global::ClientBattleCSharpMessage.Msg_UserInfo), 25);
+        // Lua message types live in their own namespaces and are indexed separately from the C#
+        // message types they may travel inside, such as Msg_Client2Battle_LuaMessage at 15.
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ReceiveTalkMsgRoom_Response), 26);
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest), 27);
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult), 28);
@@ -61,6 +59,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero), 31);
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady), 32);
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request), 33);
+        // Nested enum types are registered with their own index, just like messages, so the
+        // serializer can handle them when they appear as fields.
         // Lookup is by exact Type, so each nested type must be listed itself; registering the
         // outer message does not cover types declared inside it.
         knownTypes.Add(typeof(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum), 34);
@@ -68,7 +68,6 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole), 36);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Client2Lobby_DirectLogin), 37);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Client2Lobby_LuaMessage), 38);
-        // Nested enum, listed directly after the message that declares it.
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Client2Lobby_RequestBattleSettlement), 39);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Client2Lobby_RequestConfig), 40);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Client2Lobby_RequestLogin), 41);
@@ -84,6 +83,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestLoginResult), 51);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestNoticeMessageResult), 52);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestQuitBattleResult), 53);
+        // Nested enum, listed directly after the message that declares it.
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Lobby2Client_RequestQuitBattleResult.QuitResult), 54);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Lobby2Client_ResponseConfig), 55);
         knownTypes.Add(typeof(global::ClientLobbyCSharpMessage.Msg_Lobby2Client_ResponseProvidedNickNames), 56);
@@ -156,10 +156,6 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail), 123);
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend), 124);
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseSearchfriend), 125);
-        // Several names in this namespace also exist under ClientBattleLuaMessage and
-        // ClientLobbyLuaMessage, for example LuaMsg_Client2Lobby_RequestMatch at 86 and 146.
-        // Lookup is by full type, so each copy has its own index, and encoding a value of one
-        // namespace's type never uses the other's routine.
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat), 126);
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest), 127);
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo), 128);
@@ -174,10 +170,11 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo), 137);
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_TeamStruct), 138);
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_UserInfo), 139);
-        // Server-to-server messages between battle, lobby and database start here. They share the
-        // same table and index space as the client messages above.
         knownTypes.Add(typeof(global::ClientLobbyLuaMessage.LuaMsg_UserMailData), 140);
-        // Nested result enum of Msg_Battle2Lobby_BattleFinish.
+        // Several names in this namespace also exist under ClientBattleLuaMessage and
+        // ClientLobbyLuaMessage, for example LuaMsg_Client2Lobby_RequestMatch at 86 and 146.
+        // Lookup is by full type, so each copy has its own index, and encoding a value of one
+        // namespace's type never uses the other's routine.
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Battle2Client_ResponseTest), 141);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult), 142);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Client2Battle_RequestTest), 143);
@@ -185,18 +182,17 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath), 145);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch), 146);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Client2Lobby_RequestTest), 147);
-        // Nested enum of the quit-room result, indexed right after its outer message.
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel), 148);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Lobby2Client_CancelMathResult), 149);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult), 150);
-        // Msg_DataBase2Lobby_LoadResult and Msg_DataBase2Lobby_SaveResult each declare their own
-        // nested ErrorNoEnum, at 166 and 169. They are separate types despite the shared name, and
-        // neither can stand in for the other.
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult), 151);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest), 152);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady), 153);
         knownTypes.Add(typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel), 154);
+        // Server-to-server messages between battle, lobby and database start here. They share the
+        // same table and index space as the client messages above.
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish), 155);
+        // Nested result enum of Msg_Battle2Lobby_BattleFinish.
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum), 156);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult), 157);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult), 158);
@@ -204,14 +200,15 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_UserReconnectResult), 160);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_UserRequestCaculateExp), 161);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_UserRequestQuitRoomResult), 162);
+        // Nested enum of the quit-room result, indexed right after its outer message.
         knownTypes.Add(typeof(global::ServerMessage.Msg_Battle2Lobby_UserRequestQuitRoomResult.QuitRoomResultEnum), 163);
-        // Nested enum of Msg_Lobby2DataBase_LoadRequestItem.
         knownTypes.Add(typeof(global::ServerMessage.Msg_DataBase2Lobby_ConnectResult), 164);
         knownTypes.Add(typeof(global::ServerMessage.Msg_DataBase2Lobby_LoadResult), 165);
+        // Msg_DataBase2Lobby_LoadResult and Msg_DataBase2Lobby_SaveResult each declare their own
+        // nested ErrorNoEnum, at 166 and 169. They are separate types despite the shared name, and
+        // neither can stand in for the other.
         knownTypes.Add(typeof(global::ServerMessage.Msg_DataBase2Lobby_LoadResult.ErrorNoEnum), 166);
         knownTypes.Add(typeof(global::ServerMessage.Msg_DataBase2Lobby_LoadResultRow), 167);
-        // This is the last entry; the highest index is 183, one less than the capacity given
-        // above.
         knownTypes.Add(typeof(global::ServerMessage.Msg_DataBase2Lobby_SaveResult), 168);
         knownTypes.Add(typeof(global::ServerMessage.Msg_DataBase2Lobby_SaveResult.ErrorNoEnum), 169);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2Battle_CreateRoom), 170);
@@ -223,10 +220,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2DataBase_Connect), 176);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2DataBase_Load), 177);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2DataBase_LoadRequestItem), 178);
+        // Nested enum of Msg_Lobby2DataBase_LoadRequestItem.
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum), 179);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2DataBase_Save), 180);
         knownTypes.Add(typeof(global::ServerMessage.Msg_Lobby2DataBase_SaveUserData), 181);
         knownTypes.Add(typeof(global::ServerMessage.Msg_PlayerCombatData), 182);
+        // This is the last entry; the highest index is 183, one less than the capacity given
+        // above.
         knownTypes.Add(typeof(global::ServerMessage.Msg_User), 183);
     }
 }

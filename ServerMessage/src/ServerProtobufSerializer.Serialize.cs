@@ -47,9 +47,6 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     case 12: Write((ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver) value, dest); return;
                     case 13: Write((ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished) value, dest); return;
                     case 14: Write((ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction) value, dest); return;
-                    // A nested type takes the key right after its containing type, as 34 follows
-                    // 33. The same holds for 54, 156, 163, 166, 169 and 179. Sorting "X" before
-                    // "X.Y" keeps the nested name ahead of the next sibling.
                     case 15: Write((ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage) value, dest); return;
                     case 16: Write((ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep) value, dest); return;
                     case 17: Write((ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay) value, dest); return;
@@ -69,6 +66,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     case 31: Write((ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero) value, dest); return;
                     case 32: Write((ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady) value, dest); return;
                     case 33: Write((ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request) value, dest); return;
+                    // A nested type takes the key right after its containing type, as 34 follows
+                    // 33. The same holds for 54, 156, 163, 166, 169 and 179. Sorting "X" before
+                    // "X.Y" keeps the nested name ahead of the next sibling.
                     case 34: Write((ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum) value, dest); return;
                     case 35: Write((ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest) value, dest); return;
                     // Cases 36 to 65 are ClientLobbyCSharpMessage. ClientLobbyLuaMessage starts at
