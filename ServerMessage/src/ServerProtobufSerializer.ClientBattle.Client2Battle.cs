@@ -154,9 +154,9 @@ using global::ProtoBuf.Meta;
         {
             // Only the exact type is accepted; a subclass would lose whatever members this writer
             // does not know about, so it throws instead.
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter), obj.GetType());
             }
             // This message has no known fields, so only the stored extension data is written: an
             // instance read from bytes writes back the same unknown fields, and a new instance
@@ -196,9 +196,9 @@ using global::ProtoBuf.Meta;
         /// </summary>
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated), obj.GetType());
             }
             List<global::ClientBattleCSharpMessage.Msg_PlayerCombatInfo> playerCombatInfoList = obj.PlayerCombatInfoList;
             if (playerCombatInfoList != null)
@@ -290,9 +290,9 @@ using global::ProtoBuf.Meta;
         
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver), obj.GetType());
             }
             bool isWin = obj.IsWin;
             // IsWin is written even when false, which encodes as the two bytes 0x08 0x00.
@@ -381,9 +381,9 @@ using global::ProtoBuf.Meta;
         
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished), obj.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -416,9 +416,9 @@ using global::ProtoBuf.Meta;
         
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction), obj.GetType());
             }
             List<global::ClientBattleCSharpMessage.Msg_LockStepAction> actions = obj.Actions;
             if (actions != null)
@@ -485,9 +485,9 @@ using global::ProtoBuf.Meta;
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage obj, ProtoBuf.ProtoWriter dest)
         {
 
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage), obj.GetType());
             }
             // Id is always written. As an int32, a negative Id is sign-extended to 64 bits and
             // costs 10 bytes, while 1 costs a single byte.
@@ -566,9 +566,9 @@ using global::ProtoBuf.Meta;
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep obj, ProtoBuf.ProtoWriter dest)
         {
 
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep), obj.GetType());
             }
             // CurReceiveTurnId is written even when zero. As an unsigned varint, 300 encodes as
             // 0xAC 0x02 after the tag byte 0x08.
@@ -618,9 +618,9 @@ using global::ProtoBuf.Meta;
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay obj, ProtoBuf.ProtoWriter dest)
         {
 
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay), obj.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -653,9 +653,9 @@ using global::ProtoBuf.Meta;
         
         private static void Write(global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData obj, ProtoBuf.ProtoWriter dest)
         {
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData), obj.GetType());
             }
             int totalGold = obj.TotalGold;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -729,9 +729,9 @@ using global::ProtoBuf.Meta;
         private static void Write(global::ClientBattleCSharpMessage.Msg_LockStepAction obj, ProtoBuf.ProtoWriter dest)
         {
 
-            if (((object)obj).GetType() != typeof(global::ClientBattleCSharpMessage.Msg_LockStepAction))
+            if (obj.GetType() != typeof(global::ClientBattleCSharpMessage.Msg_LockStepAction))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_LockStepAction), ((object)obj).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ClientBattleCSharpMessage.Msg_LockStepAction), obj.GetType());
             }
             int objId = obj.ObjId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

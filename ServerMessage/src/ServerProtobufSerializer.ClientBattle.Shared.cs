@@ -92,7 +92,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     // Fields with unknown numbers are kept as extension data instead of being
                     // dropped. The matching Write appends them again, so relaying a message from a
                     // newer peer keeps its extra fields.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -118,7 +118,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         ProtoWriter.WriteInt64(val, writer);
         // Extension data is written after the known fields, so unknown fields captured by Read
         // survive a read-then-write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes a Msg_Ping. A later duplicate of field 1 overwrites the earlier value.
@@ -144,7 +144,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new Msg_Ping();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -208,7 +208,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         int val12 = obj.Res;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val12, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes Msg_PlayerCombatInfo. For a field that repeats, the last value wins, and fields not
@@ -327,7 +327,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new Msg_PlayerCombatInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -352,7 +352,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         long val2 = obj.SendPongTime;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(val2, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes Msg_Pong. A field missing from the stream leaves that timestamp at its existing
@@ -387,7 +387,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new Msg_Pong();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -407,7 +407,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         uint val = obj.AuthKey;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(val, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes Msg_ShakeHands. An empty message yields an instance with AuthKey at its default.
@@ -433,7 +433,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new Msg_ShakeHands();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -453,7 +453,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         int val = obj.Result;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static Msg_ShakeHandsRet Read(Msg_ShakeHandsRet obj, ProtoReader reader)
     {
@@ -476,7 +476,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new Msg_ShakeHandsRet();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -542,7 +542,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes Msg_UserInfo, accepting field 8 in either packed or unpacked form.
@@ -654,7 +654,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new Msg_UserInfo();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -687,7 +687,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(val3, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes a room chat line. String fields are only assigned when a non-null value is read.
@@ -733,7 +733,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         (obj) = new LuaMsg_Battle2Client_ReceiveTalkMsgRoom_Response();
                         ProtoReader.NoteObject(obj, reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }

@@ -10,12 +10,12 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest obj, ProtoBuf.ProtoWriter dest) {
     // Exact type check: only the fields listed here are written, so a subclass would lose its
     // extra members and is refused instead.
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest), obj.GetType());
     // Id is written even when zero, so field 1 is always present in the output.
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.Id), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.Id, dest);
     do {
-      string __v = ((string)obj.Name);
+      string __v = obj.Name;
       if (__v == null) {
         {
           break;
@@ -26,7 +26,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       };
     } while (false);
     do {
-      string __v = ((string)obj.Email);
+      string __v = obj.Email;
       // Unlike Name, an empty Email is dropped as well as a null one. On the wire "" and null look
       // the same, and a reader leaves Email at whatever the object already held. Name still sends
       // "" as a zero-length field 2.
@@ -42,7 +42,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     } while (false);
     // Re-emits fields that Read did not recognise, so a message that is read and written again
     // keeps them.
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   /// <summary>
   /// When obj is passed in, incoming fields are merged into it. Otherwise the instance is made on
@@ -51,7 +51,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest Read (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest obj, ProtoBuf.ProtoReader source) {
     int num;
     // ReadFieldHeader returns 0 at the end of the message, which ends the loop.
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Battle2Client_ResponseTest();
         // The new instance is registered with the reader before any field is set on it.
@@ -59,7 +59,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       }
       switch ((num)) {
         case 1:
-        obj.Id = ((int)source.ReadInt32());
+        obj.Id = source.ReadInt32();
         break;
         case 2: {
           string __v = source.ReadString();
@@ -75,7 +75,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         default:
         // Unknown field numbers are stored as extension data instead of being skipped. They are
         // what AppendExtensionData in Write sends back out.
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -87,26 +87,26 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     return obj;
   }
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult obj, ProtoBuf.ProtoWriter dest) {
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     // Guid is an unsigned varint: values under 128 take one byte, and the full 64-bit range takes
     // up to ten.
-    ProtoBuf.ProtoWriter.WriteUInt64 (((ulong)obj.Guid), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteUInt64 (obj.Guid, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult Read (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
       }
       switch ((num)) {
         case 1:
-        obj.Guid = ((ulong)source.ReadUInt64());
+        obj.Guid = source.ReadUInt64();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -119,29 +119,29 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult obj, ProtoBuf.ProtoWriter dest) {
     // Same exact-type rule. Guid (field 1) and TribeId (field 2) are always written, zero
     // included.
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteUInt64 (((ulong)obj.Guid), dest);
+    ProtoBuf.ProtoWriter.WriteUInt64 (obj.Guid, dest);
     ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.TribeId), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.TribeId, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult Read (global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Battle2Client_SelectHeroResult();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
       }
       switch ((num)) {
         case 1:
-        obj.Guid = ((ulong)source.ReadUInt64());
+        obj.Guid = source.ReadUInt64();
         break;
         case 2:
-        obj.TribeId = ((int)source.ReadInt32());
+        obj.TribeId = source.ReadInt32();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -152,11 +152,11 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     return obj;
   }
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest obj, ProtoBuf.ProtoWriter dest) {
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.Id), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.Id, dest);
     do {
-      string __v = ((string)obj.Name);
+      string __v = obj.Name;
       if (__v == null) {
         {
           break;
@@ -167,7 +167,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       };
     } while (false);
     do {
-      string __v = ((string)obj.Email);
+      string __v = obj.Email;
       // Same rule as in the reply: a null or empty Email omits field 3, while an empty Name is
       // still written.
       if (__v == null) {
@@ -180,18 +180,18 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteString (__v, dest);
       };
     } while (false);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest Read (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Client2Battle_RequestTest();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
       }
       switch ((num)) {
         case 1:
-        obj.Id = ((int)source.ReadInt32());
+        obj.Id = source.ReadInt32();
         break;
         case 2: {
           string __v = source.ReadString();
@@ -204,7 +204,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -215,26 +215,26 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     return obj;
   }
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero obj, ProtoBuf.ProtoWriter dest) {
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     // TribeId is written even when zero, so a reader cannot tell zero from a field it never
     // received.
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.TribeId), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.TribeId, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero Read (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHero();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
       }
       switch ((num)) {
         case 1:
-        obj.TribeId = ((int)source.ReadInt32());
+        obj.TribeId = source.ReadInt32();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -247,29 +247,29 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady obj, ProtoBuf.ProtoWriter dest) {
     // TribeId and SelectTalentCol are always written, so a zero column is sent explicitly and not
     // left out.
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.TribeId), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.TribeId, dest);
     ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.SelectTalentCol), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.SelectTalentCol, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady Read (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SelectHeroReady();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
       }
       switch ((num)) {
         case 1:
-        obj.TribeId = ((int)source.ReadInt32());
+        obj.TribeId = source.ReadInt32();
         break;
         case 2:
-        obj.SelectTalentCol = ((int)source.ReadInt32());
+        obj.SelectTalentCol = source.ReadInt32();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -282,9 +282,9 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request obj, ProtoBuf.ProtoWriter dest) {
     // TalkMsg is skipped only when null; an empty message still goes out as a zero-length field 1.
     // TalkType follows as field 2 every time.
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request), obj.GetType());
     do {
-      string __v = ((string)obj.TalkMsg);
+      string __v = obj.TalkMsg;
       if (__v == null) {
         {
           break;
@@ -295,12 +295,12 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       };
     } while (false);
     ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.TalkType), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.TalkType, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request Read (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
@@ -312,10 +312,10 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         break;
         case 2:
-        obj.TalkType = ((int)source.ReadInt32());
+        obj.TalkType = source.ReadInt32();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -332,7 +332,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     do if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception)))) {
       ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Exception), dest);
-    } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Success)))) {
+    } else if (e == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Success)))) {
       ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.Success), dest);
     } else if (((int)e) == (((int)(global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.NotFound)))) {
       ProtoBuf.ProtoWriter.WriteInt32 (((int)global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum.NotFound), dest);
@@ -352,7 +352,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum Read (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request.ErrorNoEnum value, ProtoBuf.ProtoReader source) {
     // Reads only the value; the field header that Write puts in front is not read here.
-    int num = ((int)source.ReadInt32());
+    int num = source.ReadInt32();
     switch ((num)) {
       // Wire value -1 maps to Exception. As a negative int32 it is sign-extended to 64 bits and
       // takes ten varint bytes, while 0 through 5 each take one byte.
@@ -388,25 +388,25 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     return value;
   }
   private static void Write (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest obj, ProtoBuf.ProtoWriter dest) {
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest), obj.GetType());
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     // TalentPageCol is always written, zero included.
-    ProtoBuf.ProtoWriter.WriteInt32 (((int)obj.TalentPageCol), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteInt32 (obj.TalentPageCol, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest Read (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SetTalentPageColRequest();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
       }
       switch ((num)) {
         case 1:
-        obj.TalentPageCol = ((int)source.ReadInt32());
+        obj.TalentPageCol = source.ReadInt32();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }
@@ -421,9 +421,9 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   /// written, with false as a single 0 byte.
   /// </summary>
   private static void Write (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole obj, ProtoBuf.ProtoWriter dest) {
-    if ((((global::System.Type)obj.GetType())) != typeof (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole), ((global::System.Type)obj.GetType()));
+    if (obj.GetType() != typeof (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole), obj.GetType());
     do {
-      string __v = ((string)obj.Account);
+      string __v = obj.Account;
       if (__v == null) {
         {
           break;
@@ -434,7 +434,7 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       };
     } while (false);
     do {
-      string __v = ((string)obj.RoleName);
+      string __v = obj.RoleName;
       if (__v == null) {
         {
           break;
@@ -445,12 +445,12 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       };
     } while (false);
     ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteBoolean (((bool)obj.IsBoy), dest);
-    ProtoBuf.ProtoWriter.AppendExtensionData (((ProtoBuf.IExtensible)obj), dest);
+    ProtoBuf.ProtoWriter.WriteBoolean (obj.IsBoy, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
   }
   private static global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole Read (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole obj, ProtoBuf.ProtoReader source) {
     int num;
-    while ((num = ((int)source.ReadFieldHeader())) > 0) {
+    while ((num = source.ReadFieldHeader()) > 0) {
       if (obj == null) {
         obj = new global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole();
         ProtoBuf.ProtoReader.NoteObject (obj, source);
@@ -468,10 +468,10 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         }
         break;
         case 3:
-        obj.IsBoy = ((bool)source.ReadBoolean());
+        obj.IsBoy = source.ReadBoolean();
         break;
         default:
-        source.AppendExtensionData (((ProtoBuf.IExtensible)obj));
+        source.AppendExtensionData (obj);
         break;
       }
     }

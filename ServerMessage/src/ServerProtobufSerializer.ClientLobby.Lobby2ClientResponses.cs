@@ -8,7 +8,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 private static void Write(Msg_Lobby2Client_ResponseConfig obj, ProtoWriter writer) {
 // The writer only knows the fields declared on this exact type, so a subclass is rejected instead
 // of being silently truncated.
-if (((object)obj).GetType() != typeof(Msg_Lobby2Client_ResponseConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseConfig), ((object)obj).GetType());
+if (obj.GetType() != typeof(Msg_Lobby2Client_ResponseConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseConfig), obj.GetType());
 bool val;
 val = obj.IsServerEnableLog;
 // Field numbers are the wire contract with the clients, so renumbering breaks any peer built
@@ -19,7 +19,7 @@ val = obj.IsUpLoadSyncLog;
 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val, writer);
 // This writes back any unknown fields captured on read. They come after the known fields.
-ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static Msg_Lobby2Client_ResponseConfig Read(Msg_Lobby2Client_ResponseConfig obj, ProtoReader reader) {
 // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which ends the
@@ -45,7 +45,7 @@ default:
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseConfig(), reader);
 // Unknown field numbers are kept as extension data instead of being dropped. That lets a message
 // from a sender with more fields pass through intact.
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 break;
 } }
 // This runs when no field was present at all, for example on an empty payload. The caller
@@ -54,7 +54,7 @@ if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseConfi
 return obj;
 }
 private static void Write(Msg_Lobby2Client_ResponseProvidedNickNames obj, ProtoWriter writer) {
-if (((object)obj).GetType() != typeof(Msg_Lobby2Client_ResponseProvidedNickNames)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseProvidedNickNames), ((object)obj).GetType());
+if (obj.GetType() != typeof(Msg_Lobby2Client_ResponseProvidedNickNames)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseProvidedNickNames), obj.GetType());
 // A null list and an empty list both write nothing, so the receiver cannot tell them apart.
 if (obj.NickNames != null) {
 List<string> vals = obj.NickNames;
@@ -65,7 +65,7 @@ ProtoWriter.WriteString(val, writer);
 }
 }
 }
-ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static Msg_Lobby2Client_ResponseProvidedNickNames Read(Msg_Lobby2Client_ResponseProvidedNickNames obj, ProtoReader reader) {
 while(reader.ReadFieldHeader() > 0) { switch(reader.FieldNumber) {
@@ -84,14 +84,14 @@ break;
 }
 default:
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseProvidedNickNames(), reader);
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 break;
 } }
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseProvidedNickNames(), reader);
 return obj;
 }
 private static void Write(Msg_Lobby2Client_ResponseRoomInfo obj, ProtoWriter writer) {
-if (((object)obj).GetType() != typeof(Msg_Lobby2Client_ResponseRoomInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseRoomInfo), ((object)obj).GetType());
+if (obj.GetType() != typeof(Msg_Lobby2Client_ResponseRoomInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_ResponseRoomInfo), obj.GetType());
 ulong val;
 val = obj.Guid;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -132,7 +132,7 @@ val6 = obj.BattleId;
 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val6, writer);
 }
-ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static Msg_Lobby2Client_ResponseRoomInfo Read(Msg_Lobby2Client_ResponseRoomInfo obj, ProtoReader reader) {
 while(reader.ReadFieldHeader() > 0) { switch(reader.FieldNumber) {
@@ -195,14 +195,14 @@ break;
 }
 default:
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 break;
 } }
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
 return obj;
 }
 private static void Write(Msg_Lobby2Client_RoleEnterResult obj, ProtoWriter writer) {
-if (((object)obj).GetType() != typeof(Msg_Lobby2Client_RoleEnterResult)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_RoleEnterResult), ((object)obj).GetType());
+if (obj.GetType() != typeof(Msg_Lobby2Client_RoleEnterResult)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Lobby2Client_RoleEnterResult), obj.GetType());
 int val;
 val = obj.ResultCode;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -262,7 +262,7 @@ bool val10;
 val10 = obj.HasAvailableQuestion;
 ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteBoolean(val10, writer);
-ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static Msg_Lobby2Client_RoleEnterResult Read(Msg_Lobby2Client_RoleEnterResult obj, ProtoReader reader) {
 while(reader.ReadFieldHeader() > 0) { switch(reader.FieldNumber) {
@@ -373,21 +373,21 @@ break;
 }
 default:
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 break;
 } }
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
 return obj;
 }
 private static void Write(Msg_Ping obj, ProtoWriter writer) {
-if (((object)obj).GetType() != typeof(Msg_Ping)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Ping), ((object)obj).GetType());
+if (obj.GetType() != typeof(Msg_Ping)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_Ping), obj.GetType());
 long val;
 val = obj.SendPingTime;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 // A negative time is still written as a plain varint, not zigzag, so -1 takes 10 bytes on the wire
 // while 1 takes one.
 ProtoWriter.WriteInt64(val, writer);
-ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static Msg_Ping Read(Msg_Ping obj, ProtoReader reader) {
 while(reader.ReadFieldHeader() > 0) { switch(reader.FieldNumber) {
@@ -400,14 +400,14 @@ break;
 }
 default:
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Ping(), reader);
-reader.AppendExtensionData((IExtensible)obj);
+reader.AppendExtensionData(obj);
 break;
 } }
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Ping(), reader);
 return obj;
 }
 private static void Write(Msg_PlayerCombatSettlementData obj, ProtoWriter writer) {
-if (((object)obj).GetType() != typeof(Msg_PlayerCombatSettlementData)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_PlayerCombatSettlementData), ((object)obj).GetType());
+if (obj.GetType() != typeof(Msg_PlayerCombatSettlementData)) TypeModel.ThrowUnexpectedSubtype(typeof(Msg_PlayerCombatSettlementData), obj.GetType());
 ulong val;
 val = obj.UserGuid;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -455,6 +455,6 @@ ProtoWriter.WriteUInt32(val8, writer);
 val2 = obj.Res;
 ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val2, writer);
-ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 }

@@ -33,7 +33,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         // The new instance is registered with the reader before any field is
                         // assigned. This keeps the reader's object tracking aligned with the order
                         // objects are created.
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -48,7 +48,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -63,7 +63,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -78,7 +78,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -93,7 +93,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -108,7 +108,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -128,7 +128,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -143,7 +143,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -176,7 +176,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -192,7 +192,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_GetNextQuestionResult();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -209,7 +209,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     {
         // The check compares exact types. A subclass throws instead of being written with only
         // this type's fields, which would silently lose the subclass's own fields.
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_LeaveTeam_Response))
         {
             TypeModel.ThrowUnexpectedSubtype(
@@ -238,7 +238,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_LeaveTeam_Response created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_LeaveTeam_Response();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -252,7 +252,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_LeaveTeam_Response created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_LeaveTeam_Response();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -267,7 +267,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult obj,
         ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult),
@@ -292,7 +292,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         // A zero Port is omitted. On read, a missing field 2 leaves Port at the instance's value,
         // so 0 survives only if that is the default.
         int port = obj.Port;
-        if (port != (int)0)
+        if (port != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(port, writer);
@@ -304,7 +304,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         // AuthKey is written as an unsigned varint. Zero is skipped; any other value takes 1 to 5
         // bytes, for example 300 encodes as two bytes.
         uint authKey = obj.AuthKey;
-        if (authKey != (uint)0)
+        if (authKey != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(authKey, writer);
@@ -314,7 +314,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         }
 
         int battleId = obj.BattleId;
-        if (battleId != (int)0)
+        if (battleId != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(battleId, writer);
@@ -351,7 +351,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -369,7 +369,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -384,7 +384,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -399,7 +399,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -414,7 +414,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -429,7 +429,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -443,7 +443,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_MatchResult();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -458,7 +458,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response obj,
         ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response))
         {
             TypeModel.ThrowUnexpectedSubtype(
@@ -503,7 +503,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -534,7 +534,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -549,7 +549,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -563,7 +563,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ReceivedTeamInvite_Response();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -577,7 +577,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult obj,
         ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult))
         {
             TypeModel.ThrowUnexpectedSubtype(
@@ -609,7 +609,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -624,7 +624,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -639,7 +639,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -653,7 +653,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_RequestMatchResult();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -667,7 +667,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend obj,
         ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend))
         {
             TypeModel.ThrowUnexpectedSubtype(
@@ -696,7 +696,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -711,7 +711,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -725,7 +725,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAddfriend();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -740,7 +740,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     private static void Write(
         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAgreeToAddFriend obj, ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAgreeToAddFriend))
         {
             TypeModel.ThrowUnexpectedSubtype(
@@ -767,7 +767,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAgreeToAddFriend created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAgreeToAddFriend();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -781,7 +781,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAgreeToAddFriend created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseAgreeToAddFriend();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 
@@ -796,7 +796,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement obj,
         ProtoWriter writer)
     {
-        if ((object)(obj.GetType()) !=
+        if (obj.GetType() !=
             (object)typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement))
         {
             TypeModel.ThrowUnexpectedSubtype(
@@ -867,7 +867,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -882,7 +882,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -897,7 +897,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -912,7 +912,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -927,7 +927,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -942,7 +942,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -957,7 +957,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -972,7 +972,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -1008,7 +1008,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     {
                         ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                             new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-                        ProtoReader.NoteObject((object)created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
 
@@ -1024,7 +1024,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         {
             ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement created =
                 new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseBattleSettlement();
-            ProtoReader.NoteObject((object)created, reader);
+            ProtoReader.NoteObject(created, reader);
             obj = created;
         }
 

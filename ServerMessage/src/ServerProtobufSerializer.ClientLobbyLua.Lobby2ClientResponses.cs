@@ -24,7 +24,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
           instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend();
           ProtoReader.NoteObject(instance, source);
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       // An empty payload has no fields, so the loop never runs. Creating the instance here means
       // Read never returns null.
@@ -51,7 +51,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
           // Each list element is written as its own length-delimited field 1, giving header byte
           // 0x0A (1 << 3 | 2). A null list writes nothing, and the reader then sees no field 1.
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           ServerProtobufSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
@@ -62,7 +62,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       ProtoWriter.WriteInt32(num, dest);
       // Re-emits any unknown fields captured when this instance was read, so fields from a newer
       // peer pass through instead of being lost.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseSearchfriend Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseSearchfriend instance, global::ProtoBuf.ProtoReader source)
@@ -113,7 +113,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             }
             // Field numbers this reader does not know are stored as extension data rather than
             // skipped, so Write can reproduce them.
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -134,7 +134,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       if (instance.GetType() != typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat)) {
         TypeModel.ThrowUnexpectedSubtype(typeof (ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat), instance.GetType());
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat instance, global::ProtoBuf.ProtoReader source)
@@ -147,7 +147,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
           instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat();
           ProtoReader.NoteObject(instance, source);
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -181,7 +181,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
         ProtoWriter.WriteString(str2, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest instance, global::ProtoBuf.ProtoReader source)
@@ -228,7 +228,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -256,7 +256,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
         ProtoWriter.WriteString(str, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo instance, global::ProtoBuf.ProtoReader source)
@@ -291,7 +291,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -309,7 +309,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
         TypeModel.ThrowUnexpectedSubtype(typeof (ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUnfriend), instance.GetType());
       }
       // No declared fields, so only preserved extension data is written.
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUnfriend Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUnfriend instance, global::ProtoBuf.ProtoReader source)
@@ -322,7 +322,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
           instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUnfriend();
           ProtoReader.NoteObject(instance, source);
         }
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -345,12 +345,12 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
         foreach (ClientLobbyLuaMessage.LuaMsg_UserMailData current in list)
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-          SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+          SubItemToken token = ProtoWriter.StartSubItem(current, dest);
           ServerProtobufSerializer.Write(current, dest);
           ProtoWriter.EndSubItem(token, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUserMailList Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUserMailList instance, global::ProtoBuf.ProtoReader source)
@@ -387,7 +387,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUserMailList();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -415,7 +415,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
           ProtoWriter.WriteInt32(current, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SendIdentitySetResponse Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SendIdentitySetResponse instance, global::ProtoBuf.ProtoReader source)
@@ -462,7 +462,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SendIdentitySetResponse();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -484,7 +484,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       bool boolean = instance.sucess;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(boolean, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SetIdentitySetResponse Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SetIdentitySetResponse instance, global::ProtoBuf.ProtoReader source)
@@ -510,7 +510,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SetIdentitySetResponse();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -537,7 +537,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       ulong uint64 = instance.TeamLeaderGuid;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteUInt64(uint64, dest);
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response instance, global::ProtoBuf.ProtoReader source)
@@ -571,7 +571,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -594,11 +594,11 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       if (luaMsgTeamStruct != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) luaMsgTeamStruct, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(luaMsgTeamStruct, dest);
         ServerProtobufSerializer.Write(luaMsgTeamStruct, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+      ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_TeamStateChange_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_TeamStateChange_Response instance, global::ProtoBuf.ProtoReader source)
@@ -636,7 +636,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_TeamStateChange_Response();
               ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }

@@ -8,10 +8,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail value, ProtoBuf.ProtoWriter dest) {
 		// Only this exact type is accepted, since members added by a derived type would be dropped
 		// without notice; the check runs before anything is written.
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail), value.GetType());
 		}
-		bool tmp1 = (bool)value.IsDeleteSuccess;
+		bool tmp1 = value.IsDeleteSuccess;
 		// The flag is always written, even when false, so field 1 is present in every encoded
 		// reply of this type.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -60,10 +60,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly value, ProtoBuf.ProtoWriter dest) {
 		// Same type check and layout as ResponseDeleteMail, with IsDeleteSuccess as the only known
 		// field.
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly), value.GetType());
 		}
-		bool tmp1 = (bool)value.IsDeleteSuccess;
+		bool tmp1 = value.IsDeleteSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -99,11 +99,11 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList), value.GetType());
 		}
 		if ((value.Friends != null)) {
-			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp0 = (List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>)value.Friends;
+			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp0 = value.Friends;
 			// The List enumerator throws if the list changes while it is being written; the
 			// finally block disposes it even when a nested write throws.
 			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>.Enumerator tmp1 = tmp0.GetEnumerator();
@@ -128,7 +128,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		}
 		// Written after the list, so on the wire all field 1 entries come before field 2; the
 		// reader takes the fields in any order.
-		bool tmp5 = (bool)value.IsHaveFriendRequest;
+		bool tmp5 = value.IsHaveFriendRequest;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -191,12 +191,12 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendRequestList value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendRequestList))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendRequestList))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendRequestList), value.GetType());
 		}
 		// Same repeated field 1 layout as ResponseFriendList, but no flag field follows the list.
 		if ((value.Friends != null)) {
-			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp0 = (List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>)value.Friends;
+			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp0 = value.Friends;
 			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>.Enumerator tmp1 = tmp0.GetEnumerator();
 			try {
 				while (tmp1.MoveNext()) {
@@ -255,11 +255,11 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachment value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachment))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachment))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachment), value.GetType());
 		}
 		// Same shape as ResponseDeleteMail: one bool in field 1, written even when false.
-		bool tmp1 = (bool)value.IsGetSuccess;
+		bool tmp1 = value.IsGetSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -295,10 +295,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly), value.GetType());
 		}
-		bool tmp1 = (bool)value.IsGetSuccess;
+		bool tmp1 = value.IsGetSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -334,10 +334,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest), value.GetType());
 		}
-		bool tmp1 = (bool)value.IsHaveFriendRequest;
+		bool tmp1 = value.IsHaveFriendRequest;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -373,10 +373,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails), value.GetType());
 		}
-		bool tmp1 = (bool)value.IsReadAllMails;
+		bool tmp1 = value.IsReadAllMails;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -412,13 +412,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRankList value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRankList))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRankList))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRankList), value.GetType());
 		}
 		// Same repeated field 1 layout as the friend list, with one entry per RankInfo, written
 		// before MyRankInfo.
 		if ((value.RankList != null)) {
-			List<ClientLobbyLuaMessage.LuaMsg_RankInfo> tmp0 = (List<ClientLobbyLuaMessage.LuaMsg_RankInfo>)value.RankList;
+			List<ClientLobbyLuaMessage.LuaMsg_RankInfo> tmp0 = value.RankList;
 			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_RankInfo>.Enumerator tmp1 = tmp0.GetEnumerator();
 			try {
 				while (tmp1.MoveNext()) {
@@ -435,7 +435,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		}
 		// A null MyRankInfo writes no field 2, so a reader leaves its own MyRankInfo as it was.
 		if ((value.MyRankInfo != null)) {
-			ClientLobbyLuaMessage.LuaMsg_RankInfo tmp6 = (ClientLobbyLuaMessage.LuaMsg_RankInfo)value.MyRankInfo;
+			ClientLobbyLuaMessage.LuaMsg_RankInfo tmp6 = value.MyRankInfo;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 			SubItemToken tmp8 = ProtoWriter.StartSubItem(tmp6, dest);
 			Write(tmp6, dest);
@@ -503,10 +503,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail), value.GetType());
 		}
-		bool tmp1 = (bool)value.IsReadSuccess;
+		bool tmp1 = value.IsReadSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -542,7 +542,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 
 	///<summary>This method writes an instance of the message.</summary>
 	private static void Write(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend value, ProtoBuf.ProtoWriter dest) {
-		if ((((object)(value.GetType())) != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend))))) {
+		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend), value.GetType());
 		}
 		// This type has no known fields, so a newly built instance encodes as an empty body and

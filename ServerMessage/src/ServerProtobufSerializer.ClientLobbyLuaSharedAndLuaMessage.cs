@@ -63,7 +63,7 @@ private static void Write(global::ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettl
 		global::ProtoBuf.ProtoWriter.WriteBoolean(IsMyFriend, dest);
 			// Unknown fields kept from an earlier read are written after the known ones. This
 			// keeps data this model cannot interpret when a message is passed on.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 private static global::ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData Read(global::ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData obj, ProtoBuf.ProtoReader source)
 	{
@@ -198,7 +198,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_PlayerCombatSettlementData R
 						// Any field number not handled above, including one added on the other
 						// side later, is stored as extension data so Write can send it on
 						// unchanged.
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 					}}}}}}}}}}}}
 		}
 		// An empty message, with no fields at all, still yields a new default instance, never
@@ -245,7 +245,7 @@ private static void Write(global::ClientLobbyLuaMessage.LuaMsg_RankInfo obj, Pro
 		bool IsMyself = obj.IsMyself;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(IsMyself, dest);
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 private static global::ClientLobbyLuaMessage.LuaMsg_RankInfo Read(global::ClientLobbyLuaMessage.LuaMsg_RankInfo obj, ProtoBuf.ProtoReader source)
 	{
@@ -341,7 +341,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_RankInfo Read(global::Client
 							ProtoBuf.ProtoReader.NoteObject(message, source);
 							obj = message;
 						}
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 					}}}}}}}}}
 		}
 		if (obj == null) {
@@ -375,7 +375,7 @@ private static void Write(global::ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendIn
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(headIconId, dest);
 			// Unknown fields are written last, so they follow field 5 in the output.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 private static global::ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo Read(global::ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo obj, ProtoBuf.ProtoReader source)
 	{
@@ -436,7 +436,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamMatchFriendInfo Read(glo
 							obj = message;
 						}
 						// Unrecognised fields are kept for re-emission by Write.
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 					}}}}}
 		}
 		if (obj == null) {
@@ -524,7 +524,7 @@ private static void Write(global::ClientLobbyLuaMessage.LuaMsg_TeamStruct obj, P
 		}
 			// Extension data follows every repeated field, so unknown fields always come last in
 			// the output.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::ClientLobbyLuaMessage.LuaMsg_TeamStruct obj, ProtoBuf.ProtoReader source)
 	{
@@ -743,7 +743,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 						}
 						// Field numbers above 8 or otherwise unknown are kept as extension data,
 						// not dropped.
-						source.AppendExtensionData((IExtensible)obj);
+						source.AppendExtensionData(obj);
 					}}}}}}}}
 		}
 		// A message with no fields produces a default instance.
@@ -773,7 +773,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		int userTeamType = obj.UserTeamType;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(userTeamType, dest);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::ClientLobbyLuaMessage.LuaMsg_UserInfo Read(global::ClientLobbyLuaMessage.LuaMsg_UserInfo obj, ProtoBuf.ProtoReader source)
 	{
@@ -829,7 +829,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -879,7 +879,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(info, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::ClientLobbyLuaMessage.LuaMsg_UserMailData Read(global::ClientLobbyLuaMessage.LuaMsg_UserMailData obj, ProtoBuf.ProtoReader source)
 	{
@@ -987,7 +987,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1022,7 +1022,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(email, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Battle2Client_ResponseTest Read(global::LuaMessage.LuaMsg_Battle2Client_ResponseTest obj, ProtoBuf.ProtoReader source)
 	{
@@ -1082,7 +1082,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1105,7 +1105,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		ulong guid = obj.Guid;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult Read(global::LuaMessage.LuaMsg_Battle2Client_SelectHeroReadyResult obj, ProtoBuf.ProtoReader source)
 	{
@@ -1135,7 +1135,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1170,7 +1170,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(email, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Client2Battle_RequestTest Read(global::LuaMessage.LuaMsg_Client2Battle_RequestTest obj, ProtoBuf.ProtoReader source)
 	{
@@ -1230,7 +1230,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1253,7 +1253,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		ulong guid = obj.Guid;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady Read(global::LuaMessage.LuaMsg_Client2Battle_SelectHeroReady obj, ProtoBuf.ProtoReader source)
 	{
@@ -1283,7 +1283,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1306,7 +1306,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		int id = obj.Id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath Read(global::LuaMessage.LuaMsg_Client2Lobby_RequestCancelMath obj, ProtoBuf.ProtoReader source)
 	{
@@ -1336,7 +1336,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1359,7 +1359,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		ulong guid = obj.Guid;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch Read(global::LuaMessage.LuaMsg_Client2Lobby_RequestMatch obj, ProtoBuf.ProtoReader source)
 	{
@@ -1389,7 +1389,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1424,7 +1424,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(email, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Client2Lobby_RequestTest Read(global::LuaMessage.LuaMsg_Client2Lobby_RequestTest obj, ProtoBuf.ProtoReader source)
 	{
@@ -1484,7 +1484,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1513,7 +1513,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.ProtoWriter.WriteString(mark, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel Read(global::LuaMessage.LuaMsg_Client2Lobby_TribeOverviewPanel obj, ProtoBuf.ProtoReader source)
 	{
@@ -1558,7 +1558,7 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 					global::ProtoBuf.ProtoReader.NoteObject(created, source);
 					obj = created;
 				}
-				source.AppendExtensionData((IExtensible)obj);
+				source.AppendExtensionData(obj);
 				continue;
 			}
 			break;
@@ -1581,6 +1581,6 @@ private static global::ClientLobbyLuaMessage.LuaMsg_TeamStruct Read(global::Clie
 		int id = obj.Id;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

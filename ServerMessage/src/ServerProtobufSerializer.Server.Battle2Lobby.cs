@@ -13,7 +13,7 @@ using ServerMessage;
     {
       // Only the exact type is accepted. A derived instance throws, because this writer knows only
       // the fields listed here and would drop any others without notice.
-      if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_ResponseRoomInfo))
+      if (obj.GetType() != (object) typeof (Msg_Battle2Lobby_ResponseRoomInfo))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_ResponseRoomInfo), obj.GetType());
       ulong guid_2 = obj.Guid;
       // A header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. A Guid of 300
@@ -61,7 +61,7 @@ using ServerMessage;
       }
       // Re-emits unknown fields captured when this object was read, so fields this model does not
       // declare still pass through.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -102,17 +102,17 @@ using ServerMessage;
                           // The new instance is registered with the reader right after
                           // construction, before any field is assigned to it. Every creation point
                           // in these methods keeps the two steps together.
-                          global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                          global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                           obj = roomInfo;
                         }
-                        source.AppendExtensionData((IExtensible) obj);
+                        source.AppendExtensionData(obj);
                       }
                       else
                       {
                         if (obj == null)
                         {
                           Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-                          global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                          global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                           obj = roomInfo;
                         }
                         int num = source.ReadInt32();
@@ -124,7 +124,7 @@ using ServerMessage;
                       if (obj == null)
                       {
                         Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                         obj = roomInfo;
                       }
                       uint num = source.ReadUInt32();
@@ -136,7 +136,7 @@ using ServerMessage;
                     if (obj == null)
                     {
                       Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-                      global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                      global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                       obj = roomInfo;
                     }
                     int num = source.ReadInt32();
@@ -148,7 +148,7 @@ using ServerMessage;
                   if (obj == null)
                   {
                     Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-                    global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                    global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                     obj = roomInfo;
                   }
                   string str = source.ReadString();
@@ -162,7 +162,7 @@ using ServerMessage;
                 if (obj == null)
                 {
                   Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-                  global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                  global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                   obj = roomInfo;
                 }
                 bool flag = source.ReadBoolean();
@@ -174,7 +174,7 @@ using ServerMessage;
               if (obj == null)
               {
                 Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-                global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+                global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
                 obj = roomInfo;
               }
               bool flag = source.ReadBoolean();
@@ -186,7 +186,7 @@ using ServerMessage;
             if (obj == null)
             {
               Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-              global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+              global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
               obj = roomInfo;
             }
             bool flag = source.ReadBoolean();
@@ -198,7 +198,7 @@ using ServerMessage;
           if (obj == null)
           {
             Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+            global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
             obj = roomInfo;
           }
           ulong num = source.ReadUInt64();
@@ -209,7 +209,7 @@ using ServerMessage;
       if (obj == null)
       {
         Msg_Battle2Lobby_ResponseRoomInfo roomInfo = new Msg_Battle2Lobby_ResponseRoomInfo();
-        global::ProtoBuf.ProtoReader.NoteObject((object) roomInfo, source);
+        global::ProtoBuf.ProtoReader.NoteObject(roomInfo, source);
         obj = roomInfo;
       }
       return obj;
@@ -220,7 +220,7 @@ using ServerMessage;
     /// </summary>
     private static void Write(Msg_Battle2Lobby_UserReconnectResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserReconnectResult))
+      if (obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserReconnectResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserReconnectResult), obj.GetType());
       ulong guid_2 = obj.Guid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -228,7 +228,7 @@ using ServerMessage;
       bool isSuccess = obj.IsSuccess;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static Msg_Battle2Lobby_UserReconnectResult Read(
@@ -245,17 +245,17 @@ using ServerMessage;
             if (obj == null)
             {
               Msg_Battle2Lobby_UserReconnectResult reconnectResult = new Msg_Battle2Lobby_UserReconnectResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object) reconnectResult, source);
+              global::ProtoBuf.ProtoReader.NoteObject(reconnectResult, source);
               obj = reconnectResult;
             }
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
           }
           else
           {
             if (obj == null)
             {
               Msg_Battle2Lobby_UserReconnectResult reconnectResult = new Msg_Battle2Lobby_UserReconnectResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object) reconnectResult, source);
+              global::ProtoBuf.ProtoReader.NoteObject(reconnectResult, source);
               obj = reconnectResult;
             }
             bool flag = source.ReadBoolean();
@@ -267,7 +267,7 @@ using ServerMessage;
           if (obj == null)
           {
             Msg_Battle2Lobby_UserReconnectResult reconnectResult = new Msg_Battle2Lobby_UserReconnectResult();
-            global::ProtoBuf.ProtoReader.NoteObject((object) reconnectResult, source);
+            global::ProtoBuf.ProtoReader.NoteObject(reconnectResult, source);
             obj = reconnectResult;
           }
           ulong num = source.ReadUInt64();
@@ -277,7 +277,7 @@ using ServerMessage;
       if (obj == null)
       {
         Msg_Battle2Lobby_UserReconnectResult reconnectResult = new Msg_Battle2Lobby_UserReconnectResult();
-        global::ProtoBuf.ProtoReader.NoteObject((object) reconnectResult, source);
+        global::ProtoBuf.ProtoReader.NoteObject(reconnectResult, source);
         obj = reconnectResult;
       }
       return obj;
@@ -288,7 +288,7 @@ using ServerMessage;
     /// </summary>
     private static void Write(Msg_Battle2Lobby_UserRequestCaculateExp obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserRequestCaculateExp))
+      if (obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserRequestCaculateExp))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserRequestCaculateExp), obj.GetType());
       ulong guid = obj.Guid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -308,7 +308,7 @@ using ServerMessage;
             // The field 3 header is 0x1A (3 << 3 | 2). StartSubItem and EndSubItem frame the
             // nested message with its length prefix, and each start must be matched by its end.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
             ServerProtobufSerializer.Write(current, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
@@ -336,7 +336,7 @@ using ServerMessage;
           enumerator.Dispose();
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -361,17 +361,17 @@ using ServerMessage;
                 if (obj == null)
                 {
                   Msg_Battle2Lobby_UserRequestCaculateExp requestCaculateExp = new Msg_Battle2Lobby_UserRequestCaculateExp();
-                  global::ProtoBuf.ProtoReader.NoteObject((object) requestCaculateExp, source);
+                  global::ProtoBuf.ProtoReader.NoteObject(requestCaculateExp, source);
                   obj = requestCaculateExp;
                 }
-                source.AppendExtensionData((IExtensible) obj);
+                source.AppendExtensionData(obj);
               }
               else
               {
                 if (obj == null)
                 {
                   Msg_Battle2Lobby_UserRequestCaculateExp requestCaculateExp = new Msg_Battle2Lobby_UserRequestCaculateExp();
-                  global::ProtoBuf.ProtoReader.NoteObject((object) requestCaculateExp, source);
+                  global::ProtoBuf.ProtoReader.NoteObject(requestCaculateExp, source);
                   obj = requestCaculateExp;
                 }
                 List<ulong> users = obj.Users;
@@ -408,7 +408,7 @@ using ServerMessage;
               if (obj == null)
               {
                 Msg_Battle2Lobby_UserRequestCaculateExp requestCaculateExp = new Msg_Battle2Lobby_UserRequestCaculateExp();
-                global::ProtoBuf.ProtoReader.NoteObject((object) requestCaculateExp, source);
+                global::ProtoBuf.ProtoReader.NoteObject(requestCaculateExp, source);
                 obj = requestCaculateExp;
               }
               List<Msg_PlayerCombatData> playerCombatInfoList = obj.PlayerCombatInfoList;
@@ -433,7 +433,7 @@ using ServerMessage;
             if (obj == null)
             {
               Msg_Battle2Lobby_UserRequestCaculateExp requestCaculateExp = new Msg_Battle2Lobby_UserRequestCaculateExp();
-              global::ProtoBuf.ProtoReader.NoteObject((object) requestCaculateExp, source);
+              global::ProtoBuf.ProtoReader.NoteObject(requestCaculateExp, source);
               obj = requestCaculateExp;
             }
             bool flag = source.ReadBoolean();
@@ -445,7 +445,7 @@ using ServerMessage;
           if (obj == null)
           {
             Msg_Battle2Lobby_UserRequestCaculateExp requestCaculateExp = new Msg_Battle2Lobby_UserRequestCaculateExp();
-            global::ProtoBuf.ProtoReader.NoteObject((object) requestCaculateExp, source);
+            global::ProtoBuf.ProtoReader.NoteObject(requestCaculateExp, source);
             obj = requestCaculateExp;
           }
           ulong num = source.ReadUInt64();
@@ -455,7 +455,7 @@ using ServerMessage;
       if (obj == null)
       {
         Msg_Battle2Lobby_UserRequestCaculateExp requestCaculateExp = new Msg_Battle2Lobby_UserRequestCaculateExp();
-        global::ProtoBuf.ProtoReader.NoteObject((object) requestCaculateExp, source);
+        global::ProtoBuf.ProtoReader.NoteObject(requestCaculateExp, source);
         obj = requestCaculateExp;
       }
       return obj;
@@ -465,7 +465,7 @@ using ServerMessage;
       Msg_Battle2Lobby_UserRequestQuitRoomResult obj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult))
+      if (obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserRequestQuitRoomResult), obj.GetType());
       ulong guid = obj.Guid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -485,10 +485,10 @@ using ServerMessage;
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) result);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, result);
           break;
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static Msg_Battle2Lobby_UserRequestQuitRoomResult Read(
@@ -508,17 +508,17 @@ using ServerMessage;
             if (obj == null)
             {
               Msg_Battle2Lobby_UserRequestQuitRoomResult quitRoomResult = new Msg_Battle2Lobby_UserRequestQuitRoomResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object) quitRoomResult, source);
+              global::ProtoBuf.ProtoReader.NoteObject(quitRoomResult, source);
               obj = quitRoomResult;
             }
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
           }
           else
           {
             if (obj == null)
             {
               Msg_Battle2Lobby_UserRequestQuitRoomResult quitRoomResult = new Msg_Battle2Lobby_UserRequestQuitRoomResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object) quitRoomResult, source);
+              global::ProtoBuf.ProtoReader.NoteObject(quitRoomResult, source);
               obj = quitRoomResult;
             }
             int num = source.ReadInt32();
@@ -544,7 +544,7 @@ using ServerMessage;
           if (obj == null)
           {
             Msg_Battle2Lobby_UserRequestQuitRoomResult quitRoomResult = new Msg_Battle2Lobby_UserRequestQuitRoomResult();
-            global::ProtoBuf.ProtoReader.NoteObject((object) quitRoomResult, source);
+            global::ProtoBuf.ProtoReader.NoteObject(quitRoomResult, source);
             obj = quitRoomResult;
           }
           ulong num = source.ReadUInt64();
@@ -554,7 +554,7 @@ using ServerMessage;
       if (obj == null)
       {
         Msg_Battle2Lobby_UserRequestQuitRoomResult quitRoomResult = new Msg_Battle2Lobby_UserRequestQuitRoomResult();
-        global::ProtoBuf.ProtoReader.NoteObject((object) quitRoomResult, source);
+        global::ProtoBuf.ProtoReader.NoteObject(quitRoomResult, source);
         obj = quitRoomResult;
       }
       return obj;
@@ -575,7 +575,7 @@ using ServerMessage;
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
           break;
       }
     }
@@ -601,7 +601,7 @@ using ServerMessage;
     /// </summary>
     private static void Write(Msg_DataBase2Lobby_ConnectResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != (object) typeof (Msg_DataBase2Lobby_ConnectResult))
+      if (obj.GetType() != (object) typeof (Msg_DataBase2Lobby_ConnectResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_DataBase2Lobby_ConnectResult), obj.GetType());
       bool result = obj.Result;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -615,7 +615,7 @@ using ServerMessage;
           global::ProtoBuf.ProtoWriter.WriteString(error, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static Msg_DataBase2Lobby_ConnectResult Read(Msg_DataBase2Lobby_ConnectResult obj, global::ProtoBuf.ProtoReader source)
@@ -630,17 +630,17 @@ using ServerMessage;
             if (obj == null)
             {
               Msg_DataBase2Lobby_ConnectResult lobbyConnectResult = new Msg_DataBase2Lobby_ConnectResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object) lobbyConnectResult, source);
+              global::ProtoBuf.ProtoReader.NoteObject(lobbyConnectResult, source);
               obj = lobbyConnectResult;
             }
-            source.AppendExtensionData((IExtensible) obj);
+            source.AppendExtensionData(obj);
           }
           else
           {
             if (obj == null)
             {
               Msg_DataBase2Lobby_ConnectResult lobbyConnectResult = new Msg_DataBase2Lobby_ConnectResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object) lobbyConnectResult, source);
+              global::ProtoBuf.ProtoReader.NoteObject(lobbyConnectResult, source);
               obj = lobbyConnectResult;
             }
             string str = source.ReadString();
@@ -653,7 +653,7 @@ using ServerMessage;
           if (obj == null)
           {
             Msg_DataBase2Lobby_ConnectResult lobbyConnectResult = new Msg_DataBase2Lobby_ConnectResult();
-            global::ProtoBuf.ProtoReader.NoteObject((object) lobbyConnectResult, source);
+            global::ProtoBuf.ProtoReader.NoteObject(lobbyConnectResult, source);
             obj = lobbyConnectResult;
           }
           bool flag = source.ReadBoolean();
@@ -663,7 +663,7 @@ using ServerMessage;
       if (obj == null)
       {
         Msg_DataBase2Lobby_ConnectResult lobbyConnectResult = new Msg_DataBase2Lobby_ConnectResult();
-        global::ProtoBuf.ProtoReader.NoteObject((object) lobbyConnectResult, source);
+        global::ProtoBuf.ProtoReader.NoteObject(lobbyConnectResult, source);
         obj = lobbyConnectResult;
       }
       return obj;
@@ -671,7 +671,7 @@ using ServerMessage;
 
     private static void Write(Msg_DataBase2Lobby_LoadResult obj, global::ProtoBuf.ProtoWriter dest)
     {
-      if ((object) obj.GetType() != (object) typeof (Msg_DataBase2Lobby_LoadResult))
+      if (obj.GetType() != (object) typeof (Msg_DataBase2Lobby_LoadResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_DataBase2Lobby_LoadResult), obj.GetType());
       int msgId = obj.MsgId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -731,7 +731,7 @@ using ServerMessage;
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) errorNo);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, errorNo);
           break;
       }
       string errorInfo = obj.ErrorInfo;
@@ -755,7 +755,7 @@ using ServerMessage;
             // Each row is its own length-delimited sub-message under field 6, with header byte
             // 0x32.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+            SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
             ServerProtobufSerializer.Write(current, dest);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
           }
@@ -765,6 +765,6 @@ using ServerMessage;
           enumerator.Dispose();
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
   }

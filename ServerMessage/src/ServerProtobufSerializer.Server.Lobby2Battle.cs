@@ -13,8 +13,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
     private static void Write(ServerMessage.Msg_Lobby2Battle_RequestRoomInfo obj, ProtoWriter writer) {
         // Only the exact type is accepted. A derived instance would lose any fields this writer
         // does not know, so it throws instead.
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_RequestRoomInfo))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_RequestRoomInfo), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_RequestRoomInfo))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_RequestRoomInfo), obj.GetType());
         }
         {
             ulong val = obj.Guid;
@@ -30,7 +30,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         }
         // Re-emits unknown fields kept by Read's default branch, so fields from a newer sender
         // survive a read and rewrite.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Fields missing from the input keep whatever the new object starts with. An empty input still
@@ -58,7 +58,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2Battle_RequestRoomInfo(), reader);
                         // Unknown field numbers are stored rather than skipped, so
                         // AppendExtensionData can write them back out.
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -68,8 +68,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         return obj;
     }
     private static void Write(ServerMessage.Msg_Lobby2Battle_TalentPages obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_TalentPages))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_TalentPages), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_TalentPages))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_TalentPages), obj.GetType());
         }
         {
             int val = obj.TribeId;
@@ -85,7 +85,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerMessage.Msg_Lobby2Battle_TalentPages Read(ServerMessage.Msg_Lobby2Battle_TalentPages obj, ProtoReader reader) {
         int fieldNumber;
@@ -122,7 +122,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                     }
                 default: {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2Battle_TalentPages(), reader);
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -131,8 +131,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         return obj;
     }
     private static void Write(ServerMessage.Msg_Lobby2Battle_UserReconnect obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_UserReconnect))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_UserReconnect), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_UserReconnect))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_UserReconnect), obj.GetType());
         }
         {
             ulong val = obj.Guid;
@@ -144,7 +144,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerMessage.Msg_Lobby2Battle_UserReconnect Read(ServerMessage.Msg_Lobby2Battle_UserReconnect obj, ProtoReader reader) {
         int fieldNumber;
@@ -162,7 +162,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                     }
                 default: {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2Battle_UserReconnect(), reader);
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -171,8 +171,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         return obj;
     }
     private static void Write(ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom), obj.GetType());
         }
         {
             ulong val = obj.Guid;
@@ -184,7 +184,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom Read(ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom obj, ProtoReader reader) {
         int fieldNumber;
@@ -202,7 +202,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                     }
                 default: {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2Battle_UserRequestQuitRoom(), reader);
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -211,8 +211,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         return obj;
     }
     private static void Write(ServerMessage.Msg_Lobby2DataBase_Connect obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_Connect))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_Connect), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_Connect))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_Connect), obj.GetType());
         }
         // Null writes nothing. An empty string is still written as a header plus a zero length.
         if (obj.ClientName != null) {
@@ -220,7 +220,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(val, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerMessage.Msg_Lobby2DataBase_Connect Read(ServerMessage.Msg_Lobby2DataBase_Connect obj, ProtoReader reader) {
         int fieldNumber;
@@ -237,7 +237,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                     }
                 default: {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2DataBase_Connect(), reader);
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -246,8 +246,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         return obj;
     }
     private static void Write(ServerMessage.Msg_Lobby2DataBase_Load obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_Load))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_Load), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_Load))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_Load), obj.GetType());
         }
         {
             // MsgId and SerialNo are written even when zero.
@@ -289,7 +289,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                 ProtoWriter.WriteString(val, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerMessage.Msg_Lobby2DataBase_Load Read(ServerMessage.Msg_Lobby2DataBase_Load obj, ProtoReader reader) {
         int fieldNumber;
@@ -341,7 +341,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                     }
                 default: {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2DataBase_Load(), reader);
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -350,8 +350,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         return obj;
     }
     private static void Write(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem), obj.GetType());
         }
         {
             int val = obj.MsgId;
@@ -366,13 +366,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
             // Write/Read, or it throws.
             switch (LoadType) {
                 case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll:
-                    ProtoWriter.WriteInt32((int)0, writer);
+                    ProtoWriter.WriteInt32(0, writer);
                     break;
                 case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle:
-                    ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti:
-                    ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
                     // Any value without a case, e.g. (LoadTypeEnum)3, throws rather than being
@@ -406,7 +406,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ServerMessage.Msg_Lobby2DataBase_LoadRequestItem Read(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem obj, ProtoReader reader) {
         int fieldNumber;
@@ -423,9 +423,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                             ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum val;
                             int raw = reader.ReadInt32();
                             switch (raw) {
-                                case (int)0: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll; break;
-                                case (int)1: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle; break;
-                                case (int)2: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti; break;
+                                case 0: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll; break;
+                                case 1: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle; break;
+                                case 2: val = ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti; break;
                                 // ThrowEnumException throws, so the assignment after it never
                                 // takes effect; it only gives val a definite value.
                                 default: reader.ThrowEnumException(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum), raw); val = obj.LoadType; break;
@@ -455,7 +455,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                     }
                 default: {
                         if (obj == null) ProtoReader.NoteObject(obj = new ServerMessage.Msg_Lobby2DataBase_LoadRequestItem(), reader);
-                        reader.AppendExtensionData((IExtensible)obj);
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
             }
@@ -470,13 +470,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll:
-                ProtoWriter.WriteInt32((int)0, writer);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle:
-                ProtoWriter.WriteInt32((int)1, writer);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti:
-                ProtoWriter.WriteInt32((int)2, writer);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, obj);
@@ -486,16 +486,16 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
     private static ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum Read(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum obj, ProtoReader reader) {
         int raw = reader.ReadInt32();
         switch (raw) {
-            case (int)0: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll;
-            case (int)1: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle;
-            case (int)2: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti;
+            case 0: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadAll;
+            case 1: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadSingle;
+            case 2: return ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum.LoadMulti;
             // As above, the return after the throw is never reached.
             default: reader.ThrowEnumException(typeof(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum), raw); return default(ServerMessage.Msg_Lobby2DataBase_LoadRequestItem.LoadTypeEnum);
         }
     }
     private static void Write(ServerMessage.Msg_Lobby2DataBase_Save obj, ProtoWriter writer) {
-        if (!((object)obj).GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_Save))) {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_Save), ((object)obj).GetType());
+        if (!obj.GetType().Equals(typeof(ServerMessage.Msg_Lobby2DataBase_Save))) {
+            TypeModel.ThrowUnexpectedSubtype(typeof(ServerMessage.Msg_Lobby2DataBase_Save), obj.GetType());
         }
         {
             int MsgId = obj.MsgId;
@@ -545,6 +545,6 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
                 ProtoWriter.WriteString(val, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
