@@ -25,7 +25,7 @@ namespace ClientLobbyLuaMessage
             set { _Ip = value; }
         }
 
-        private int _Port = (int)0;
+        private int _Port = 0;
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name="Port", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(int))]
         public int Port
         {
@@ -36,7 +36,7 @@ namespace ClientLobbyLuaMessage
         /// <summary>
         /// A uint sent as a varint, so any AuthKey fits in at most five bytes.
         /// </summary>
-        private uint _AuthKey = (uint)0;
+        private uint _AuthKey = 0;
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name="AuthKey", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(uint))]
         public uint AuthKey
         {
@@ -44,7 +44,7 @@ namespace ClientLobbyLuaMessage
             set { _AuthKey = value; }
         }
 
-        private int _BattleId = (int)0;
+        private int _BattleId = 0;
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name="BattleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(int))]
         public int BattleId
         {

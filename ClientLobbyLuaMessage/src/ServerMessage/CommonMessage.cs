@@ -307,8 +307,8 @@ namespace ServerMessage
         /// <summary>
         /// Start 0 is not sent, and the receiver gets 0 back from this initializer.
         /// </summary>
-        private int _Start = (int)0;
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        private int _Start = 0;
+        [global::System.ComponentModel.DefaultValue(0)]
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"Start", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int Start
         {
@@ -321,8 +321,8 @@ namespace ServerMessage
         /// written explicitly, so 0 and -1 stay distinct. If the initializer and DefaultValue are
         /// not changed together, an omitted Count decodes to the wrong number.
         /// </summary>
-        private int _Count = (int)-1;
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        private int _Count = -1;
+        [global::System.ComponentModel.DefaultValue(-1)]
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"Count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int Count
         {

@@ -39,7 +39,7 @@ namespace ServerMessage
             get { return _AuthKey; }
             set { _AuthKey = value; }
         }
-        private int _TeamType = (int)0;
+        private int _TeamType = 0;
         [ProtoMember(4, IsRequired = false, Name = @"TeamType", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int TeamType
@@ -76,7 +76,7 @@ namespace ServerMessage
             get { return _TalentPage; }
         }
 
-        private int _SelectTalentCol = (int)0;
+        private int _SelectTalentCol = 0;
         [DefaultValue(0), ProtoMember(8, IsRequired = false, Name = @"SelectTalentCol", DataFormat = DataFormat.TwosComplement)]
         public int SelectTalentCol
         {
@@ -282,7 +282,7 @@ namespace ServerMessage
             get { return _Ip; }
             set { _Ip = value; }
         }
-        private int _Port = (int)0;
+        private int _Port = 0;
         [DefaultValue(0), ProtoMember(6, IsRequired = false, Name = @"Port", DataFormat = DataFormat.TwosComplement)]
         public int Port
         {
@@ -296,7 +296,7 @@ namespace ServerMessage
             get { return _AuthKey; }
             set { _AuthKey = value; }
         }
-        private int _BattleId = (int)0;
+        private int _BattleId = 0;
         [DefaultValue(0), ProtoMember(8, IsRequired = false, Name = @"BattleId", DataFormat = DataFormat.TwosComplement)]
         public int BattleId
         {
