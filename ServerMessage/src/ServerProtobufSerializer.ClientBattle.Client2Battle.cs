@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using global::ProtoBuf;
-using global::ProtoBuf.Meta;
 
     public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {

@@ -2,9 +2,7 @@ using ClientBattleCSharpMessage;
 using ClientBattleLuaMessage;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class ServerProtobufSerializer : TypeModel

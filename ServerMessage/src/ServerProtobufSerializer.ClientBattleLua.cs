@@ -1,7 +1,3 @@
-using System;
-using ProtoBuf;
-using ProtoBuf.Meta;
-
 public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Fields go out in ascending number order, followed by any unknown fields kept from an earlier

@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using Serializer = ProtoBuf.Serializer;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using global::ClientLobbyCSharpMessage;

@@ -1,8 +1,5 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using System;
-using ClientLobbyCSharpMessage;
-using ClientLobbyLuaMessage;
 
 public sealed partial class ServerProtobufSerializer : TypeModel
 {

@@ -6,8 +6,6 @@ using ClientBattleLuaMessage;
 using ClientLobbyCSharpMessage;
 using ClientLobbyLuaMessage;
 
-using LuaMessage;
-
 using ServerMessage;
 
 public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel
