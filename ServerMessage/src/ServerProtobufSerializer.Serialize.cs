@@ -12,15 +12,14 @@ public sealed partial class ServerProtobufSerializer : TypeModel
     /// </summary>
     protected override void Serialize(int key, object value, ProtoWriter dest)
     {
-        int key2 = key;
         // Keys above 255 skip both switches and write nothing. Negative keys pass both bounds and
         // fall into the first switch, where no case matches.
-        if (key2 <= 255)
+        if (key <= 255)
         {
             // The range is split at 127 so that each switch covers one contiguous block: 0 to 127
             // here and 128 to 183 below. A new key from 184 to 255 belongs in the second switch. A
             // key above 255 needs a branch of its own, because the outer test drops it.
-            if (key2 <= 127)
+            if (key <= 127)
             {
                 // Keys follow the sorted full type names. The container comes first
                 // (ClientBattleCSharpMessage, ClientBattleLuaMessage, ClientLobbyCSharpMessage,
@@ -28,7 +27,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                 // a type in sorted position shifts every later key. The keys that callers pass
                 // must then be renumbered along with these cases, or a value reaches the wrong
                 // case and fails the cast.
-                switch (key2)
+                switch (key)
                 {
                     // Cases 0 to 25 are the ClientBattleCSharpMessage types and 26 to 35 the
                     // ClientBattleLuaMessage types.
@@ -175,7 +174,7 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             }
             else
             {
-                switch (key2)
+                switch (key)
                 {
                     // Cases 128 to 140 finish the ClientLobbyLuaMessage block that began at 66 in
                     // the first switch.
