@@ -34,9 +34,7 @@ using System.Collections.Generic;
                                     // assigned to it.
                                     if (obj == null)
                                     {
-                                        global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj6;
-                                        ProtoBuf.ProtoReader.NoteObject(obj6 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                                        obj = obj6;
+                                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                                     }
                                     // Field numbers with no branch here are stored raw on obj as
                                     // extension data, so a writer that calls AppendExtensionData
@@ -47,9 +45,7 @@ using System.Collections.Generic;
                                 {
                                     if (obj == null)
                                     {
-                                        global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj7;
-                                        ProtoBuf.ProtoReader.NoteObject(obj7 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                                        obj = obj7;
+                                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                                     }
                                     List<global::ClientBattleCSharpMessage.Msg_Battle2Client_LockStepAction> list = obj.ActionsList;
                                     if (list == null)
@@ -79,9 +75,7 @@ using System.Collections.Generic;
                             {
                                 if (obj == null)
                                 {
-                                    global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj5;
-                                    ProtoBuf.ProtoReader.NoteObject(obj5 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                                    obj = obj5;
+                                    ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                                 }
                                 List<global::ClientBattleCSharpMessage.Msg_UserInfo> list2 = obj.Users;
                                 if (list2 == null)
@@ -102,9 +96,7 @@ using System.Collections.Generic;
                         {
                             if (obj == null)
                             {
-                                global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj4;
-                                ProtoBuf.ProtoReader.NoteObject(obj4 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                                obj = obj4;
+                                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                             }
                             // Each scalar read overwrites the property, so if a field appears
                             // twice the last value wins, as protobuf merging requires.
@@ -116,9 +108,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj3;
-                            ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                            obj = obj3;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                         }
                         num2 = source.ReadInt32();
                         obj.PlayerId = num2;
@@ -128,9 +118,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj2;
-                        ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                     }
                     num2 = source.ReadInt32();
                     obj.BattleId = num2;
@@ -140,9 +128,7 @@ using System.Collections.Generic;
             // instance is still created here and callers never receive null.
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet obj8;
-                ProtoBuf.ProtoReader.NoteObject(obj8 = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
-                obj = obj8;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
             }
             return obj;
         }
@@ -172,17 +158,13 @@ using System.Collections.Generic;
             {
                 if (obj == null)
                 {
-                    global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter obj2;
-                    ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter(), source);
-                    obj = obj2;
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter(), source);
                 }
                 source.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter obj3;
-                ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter(), source);
-                obj = obj3;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ClientEnter(), source);
             }
             return obj;
         }
@@ -233,9 +215,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated obj4;
-                            ProtoBuf.ProtoReader.NoteObject(obj4 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
-                            obj = obj4;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
                         }
                         source.AppendExtensionData(obj);
                     }
@@ -243,9 +223,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated obj3;
-                            ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
-                            obj = obj3;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
                         }
                         // ReadUInt64 keeps the full unsigned range, so values above long.MaxValue
                         // round-trip.
@@ -257,9 +235,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated obj2;
-                        ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
                     }
                     List<global::ClientBattleCSharpMessage.Msg_PlayerCombatInfo> list = obj.PlayerCombatInfoList;
                     if (list == null)
@@ -278,9 +254,7 @@ using System.Collections.Generic;
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated obj5;
-                ProtoBuf.ProtoReader.NoteObject(obj5 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
-                obj = obj5;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatEliminated(), source);
             }
             return obj;
         }
@@ -323,9 +297,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver obj4;
-                            ProtoBuf.ProtoReader.NoteObject(obj4 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
-                            obj = obj4;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
                         }
                         source.AppendExtensionData(obj);
                     }
@@ -333,9 +305,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver obj3;
-                            ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
-                            obj = obj3;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
                         }
                         List<global::ClientBattleCSharpMessage.Msg_PlayerCombatInfo> list = obj.PlayerCombatInfoList;
                         if (list == null)
@@ -358,9 +328,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver obj2;
-                        ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
                     }
                     // Any nonzero varint reads as true.
                     bool flag = source.ReadBoolean();
@@ -369,9 +337,7 @@ using System.Collections.Generic;
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver obj5;
-                ProtoBuf.ProtoReader.NoteObject(obj5 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
-                obj = obj5;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_CombatOver(), source);
             }
             return obj;
         }
@@ -396,17 +362,13 @@ using System.Collections.Generic;
             {
                 if (obj == null)
                 {
-                    global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished obj2;
-                    ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished(), source);
-                    obj = obj2;
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished(), source);
                 }
                 source.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished obj3;
-                ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished(), source);
-                obj = obj3;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LoadingFinished(), source);
             }
             return obj;
         }
@@ -441,9 +403,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction obj3;
-                        ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction(), source);
-                        obj = obj3;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction(), source);
                     }
                     source.AppendExtensionData(obj);
                 }
@@ -451,9 +411,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction obj2;
-                        ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction(), source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction(), source);
                     }
                     List<global::ClientBattleCSharpMessage.Msg_LockStepAction> list = obj.Actions;
                     if (list == null)
@@ -472,9 +430,7 @@ using System.Collections.Generic;
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction obj4;
-                ProtoBuf.ProtoReader.NoteObject(obj4 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction(), source);
-                obj = obj4;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LockStepAction(), source);
             }
             return obj;
         }
@@ -515,9 +471,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage obj3;
-                            ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
-                            obj = obj3;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
                         }
                         source.AppendExtensionData(obj);
                     }
@@ -525,9 +479,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage obj9;
-                            ProtoBuf.ProtoReader.NoteObject(obj9 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
-                            obj = obj9;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
                         }
                         // AppendBytes appends to the bytes already in obj.Msg rather than
                         // replacing them, so two occurrences of field 2 with 3 and 2 bytes give a
@@ -543,9 +495,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage obj2;
-                        ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
                     }
                     num2 = source.ReadInt32();
                     obj.Id = num2;
@@ -553,9 +503,7 @@ using System.Collections.Generic;
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage obj10;
-                ProtoBuf.ProtoReader.NoteObject(obj10 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
-                obj = obj10;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
             }
             return obj;
         }
@@ -584,9 +532,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep obj2;
-                        ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
-                        obj = obj2;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
                     }
                     source.AppendExtensionData(obj);
                 }
@@ -594,9 +540,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep obj3;
-                        ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
-                        obj = obj3;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
                     }
                     // ReadUInt32 keeps turn ids above int.MaxValue intact.
                     uint num2 = source.ReadUInt32();
@@ -605,9 +549,7 @@ using System.Collections.Generic;
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep obj4;
-                ProtoBuf.ProtoReader.NoteObject(obj4 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
-                obj = obj4;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
             }
             return obj;
         }
@@ -633,17 +575,13 @@ using System.Collections.Generic;
             {
                 if (obj == null)
                 {
-                    global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay obj2;
-                    ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay(), source);
-                    obj = obj2;
+                    ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay(), source);
                 }
                 source.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay obj3;
-                ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay(), source);
-                obj = obj3;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_RequestReplay(), source);
             }
             return obj;
         }
@@ -680,9 +618,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData obj3;
-                            ProtoBuf.ProtoReader.NoteObject(obj3 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
-                            obj = obj3;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
                         }
                         source.AppendExtensionData(obj);
                     }
@@ -690,9 +626,7 @@ using System.Collections.Generic;
                     {
                         if (obj == null)
                         {
-                            global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData obj2;
-                            ProtoBuf.ProtoReader.NoteObject(obj2 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
-                            obj = obj2;
+                            ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
                         }
                         uint frameId = source.ReadUInt32();
                         obj.FrameId = frameId;
@@ -702,9 +636,7 @@ using System.Collections.Generic;
                 {
                     if (obj == null)
                     {
-                        global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData obj4;
-                        ProtoBuf.ProtoReader.NoteObject(obj4 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
-                        obj = obj4;
+                        ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
                     }
                     num2 = source.ReadInt32();
                     obj.TotalGold = num2;
@@ -712,9 +644,7 @@ using System.Collections.Generic;
             }
             if (obj == null)
             {
-                global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData obj5;
-                ProtoBuf.ProtoReader.NoteObject(obj5 = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
-                obj = obj5;
+                ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
             }
             return obj;
         }
