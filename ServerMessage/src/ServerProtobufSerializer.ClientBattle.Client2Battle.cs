@@ -14,7 +14,7 @@ using System.Collections.Generic;
             // top-level message.
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                int num2;
+                int value;
                 if (num != 1)
                 {
                     
@@ -56,19 +56,19 @@ using System.Collections.Generic;
                                     // only consecutive entries with this same number;
                                     // TryReadFieldHeader leaves any other header unread, and the
                                     // outer loop then handles it.
-                                    num2 = source.FieldNumber;
+                                    value = source.FieldNumber;
                                     do
                                     {
                                         // StartSubItem reads the length prefix and limits the
                                         // nested Read to that many bytes; EndSubItem then checks
                                         // that the nested message ended exactly at that boundary.
-                                        ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                                         // Passing null makes every element a new instance instead
                                         // of merging into an earlier one.
                                         list.Add(Read((global::ClientBattleCSharpMessage.Msg_Battle2Client_LockStepAction)null, source));
-                                        ProtoBuf.ProtoReader.EndSubItem(token3, source);
+                                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                                     }
-                                    while (source.TryReadFieldHeader(num2));
+                                    while (source.TryReadFieldHeader(value));
                                 }
                             }
                             else
@@ -77,19 +77,19 @@ using System.Collections.Generic;
                                 {
                                     ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                                 }
-                                List<global::ClientBattleCSharpMessage.Msg_UserInfo> list2 = obj.Users;
-                                if (list2 == null)
+                                List<global::ClientBattleCSharpMessage.Msg_UserInfo> users = obj.Users;
+                                if (users == null)
                                 {
-                                    list2 = new List<global::ClientBattleCSharpMessage.Msg_UserInfo>();
+                                    users = new List<global::ClientBattleCSharpMessage.Msg_UserInfo>();
                                 }
-                                num2 = source.FieldNumber;
+                                value = source.FieldNumber;
                                 do
                                 {
-                                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                    list2.Add(Read((global::ClientBattleCSharpMessage.Msg_UserInfo)null, source));
-                                    ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                    users.Add(Read((global::ClientBattleCSharpMessage.Msg_UserInfo)null, source));
+                                    ProtoBuf.ProtoReader.EndSubItem(token, source);
                                 }
-                                while (source.TryReadFieldHeader(num2));
+                                while (source.TryReadFieldHeader(value));
                             }
                         }
                         else
@@ -100,8 +100,8 @@ using System.Collections.Generic;
                             }
                             // Each scalar read overwrites the property, so if a field appears
                             // twice the last value wins, as protobuf merging requires.
-                            num2 = source.ReadInt32();
-                            obj.Seed = num2;
+                            value = source.ReadInt32();
+                            obj.Seed = value;
                         }
                     }
                     else
@@ -110,8 +110,8 @@ using System.Collections.Generic;
                         {
                             ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                         }
-                        num2 = source.ReadInt32();
-                        obj.PlayerId = num2;
+                        value = source.ReadInt32();
+                        obj.PlayerId = value;
                     }
                 }
                 else
@@ -120,8 +120,8 @@ using System.Collections.Generic;
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Battle2Client_RequestReplayRet(), source);
                     }
-                    num2 = source.ReadInt32();
-                    obj.BattleId = num2;
+                    value = source.ReadInt32();
+                    obj.BattleId = value;
                 }
             }
             // Empty input, or a sub-message with no fields, never enters the loop, so a default
@@ -227,8 +227,8 @@ using System.Collections.Generic;
                         }
                         // ReadUInt64 keeps the full unsigned range, so values above long.MaxValue
                         // round-trip.
-                        ulong num2 = source.ReadUInt64();
-                        obj.EliminatedGuid = num2;
+                        ulong eliminatedGuid = source.ReadUInt64();
+                        obj.EliminatedGuid = eliminatedGuid;
                     }
                 }
                 else
@@ -245,9 +245,9 @@ using System.Collections.Generic;
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         list.Add(Read((global::ClientBattleCSharpMessage.Msg_PlayerCombatInfo)null, source));
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                 }
@@ -317,9 +317,9 @@ using System.Collections.Generic;
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             list.Add(Read((global::ClientBattleCSharpMessage.Msg_PlayerCombatInfo)null, source));
-                            ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                     }
@@ -421,9 +421,9 @@ using System.Collections.Generic;
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         list.Add(Read((global::ClientBattleCSharpMessage.Msg_LockStepAction)null, source));
-                        ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                 }
@@ -463,7 +463,7 @@ using System.Collections.Generic;
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                int num2;
+                int id;
                 if (num != 1)
                 {
                     
@@ -497,8 +497,8 @@ using System.Collections.Generic;
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_LuaMessage(), source);
                     }
-                    num2 = source.ReadInt32();
-                    obj.Id = num2;
+                    id = source.ReadInt32();
+                    obj.Id = id;
                 }
             }
             if (obj == null)
@@ -543,8 +543,8 @@ using System.Collections.Generic;
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_ReconnectLockstep(), source);
                     }
                     // ReadUInt32 keeps turn ids above int.MaxValue intact.
-                    uint num2 = source.ReadUInt32();
-                    obj.CurReceiveTurnId = num2;
+                    uint curReceiveTurnId = source.ReadUInt32();
+                    obj.CurReceiveTurnId = curReceiveTurnId;
                 }
             }
             if (obj == null)
@@ -609,7 +609,7 @@ using System.Collections.Generic;
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
-                int num2;
+                int totalGold;
                 // Field 1 maps to TotalGold and field 2 to FrameId, matching the writer above;
                 // other numbers go to extension data.
                 if (num != 1)
@@ -638,8 +638,8 @@ using System.Collections.Generic;
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new global::ClientBattleCSharpMessage.Msg_Client2Battle_UserData(), source);
                     }
-                    num2 = source.ReadInt32();
-                    obj.TotalGold = num2;
+                    totalGold = source.ReadInt32();
+                    obj.TotalGold = totalGold;
                 }
             }
             if (obj == null)

@@ -165,47 +165,47 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         ulong val = obj.UserGuid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(val, writer);
-        int val2 = obj.Rank;
+        int rank = obj.Rank;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         // Unlike the optional fields, every scalar here is written even when zero. A negative
         // Int32 is sign-extended and takes 10 bytes as a varint, while the value 300 takes 2 bytes
         // (0xAC 0x02).
-        ProtoWriter.WriteInt32(val2, writer);
-        int val3 = obj.TribeId;
+        ProtoWriter.WriteInt32(rank, writer);
+        int tribeId = obj.TribeId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
-        string val4 = obj.UserName;
+        ProtoWriter.WriteInt32(tribeId, writer);
+        string userName = obj.UserName;
         // A null UserName writes no field 4 at all. The receiver then keeps whatever default its
         // property has, not an explicit null.
-        if (val4 != null)
+        if (userName != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(userName, writer);
         }
-        int val5 = obj.TeamType;
+        int teamType = obj.TeamType;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val5, writer);
-        int val6 = obj.CurLv;
+        ProtoWriter.WriteInt32(teamType, writer);
+        int curLv = obj.CurLv;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val6, writer);
-        int val7 = obj.TalentCardId;
+        ProtoWriter.WriteInt32(curLv, writer);
+        int talentCardId = obj.TalentCardId;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val7, writer);
-        int val8 = obj.DieTimes;
+        ProtoWriter.WriteInt32(talentCardId, writer);
+        int dieTimes = obj.DieTimes;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val8, writer);
-        int val9 = obj.EliminateMerNum;
+        ProtoWriter.WriteInt32(dieTimes, writer);
+        int eliminateMerNum = obj.EliminateMerNum;
         ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val9, writer);
-        int val10 = obj.ForceType;
+        ProtoWriter.WriteInt32(eliminateMerNum, writer);
+        int forceType = obj.ForceType;
         ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val10, writer);
-        uint val11 = obj.BattleTime;
+        ProtoWriter.WriteInt32(forceType, writer);
+        uint battleTime = obj.BattleTime;
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(val11, writer);
-        int val12 = obj.Res;
+        ProtoWriter.WriteUInt32(battleTime, writer);
+        int res = obj.Res;
         ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val12, writer);
+        ProtoWriter.WriteInt32(res, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -347,9 +347,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         long val = obj.SendPingTime;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(val, writer);
-        long val2 = obj.SendPongTime;
+        long sendPongTime = obj.SendPongTime;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt64(val2, writer);
+        ProtoWriter.WriteInt64(sendPongTime, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -496,28 +496,28 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         ulong val = obj.UserGuid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(val, writer);
-        int val2 = obj.UserId;
+        int userId = obj.UserId;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val2, writer);
-        int val3 = obj.TribeId;
+        ProtoWriter.WriteInt32(userId, writer);
+        int tribeId = obj.TribeId;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val3, writer);
-        string val4 = obj.UserName;
-        if (val4 != null)
+        ProtoWriter.WriteInt32(tribeId, writer);
+        string userName = obj.UserName;
+        if (userName != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(val4, writer);
+            ProtoWriter.WriteString(userName, writer);
         }
-        int val5 = obj.TeamType;
+        int teamType = obj.TeamType;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(val5, writer);
-        bool val6 = obj.IsAutoFilling;
+        ProtoWriter.WriteInt32(teamType, writer);
+        bool isAutoFilling = obj.IsAutoFilling;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         // Each Boolean is written as a one-byte varint, 0 or 1, even when false.
-        ProtoWriter.WriteBoolean(val6, writer);
-        bool val7 = obj.IsAI;
+        ProtoWriter.WriteBoolean(isAutoFilling, writer);
+        bool isAI = obj.IsAI;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(val7, writer);
+        ProtoWriter.WriteBoolean(isAI, writer);
         List<int> TalentPageIndex = obj.UseTalentPage;
         // A null or empty UseTalentPage writes nothing for field 8. Each element is written
         // unpacked under its own header, which is byte 0x40 for field 8 as a varint, and Read
@@ -527,9 +527,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel
             List<int>.Enumerator enumerator = TalentPageIndex.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int val8 = enumerator.Current;
+                int current = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(val8, writer);
+                ProtoWriter.WriteInt32(current, writer);
             }
         }
         int num = obj.SelectTalentCol;
@@ -673,17 +673,17 @@ public sealed partial class ServerProtobufSerializer : TypeModel
         ulong val = obj.Guid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(val, writer);
-        string val2 = obj.TalkMsg;
-        if (val2 != null)
+        string talkMsg = obj.TalkMsg;
+        if (talkMsg != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(val2, writer);
+            ProtoWriter.WriteString(talkMsg, writer);
         }
-        string val3 = obj.UserName;
-        if (val3 != null)
+        string userName = obj.UserName;
+        if (userName != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(val3, writer);
+            ProtoWriter.WriteString(userName, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }

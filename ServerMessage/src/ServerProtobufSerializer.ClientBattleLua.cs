@@ -11,29 +11,29 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32 (obj.Id, dest);
     do {
-      string __v = obj.Name;
-      if (__v == null) {
+      string name = obj.Name;
+      if (name == null) {
         {
           break;
         };
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (name, dest);
       };
     } while (false);
     do {
-      string __v = obj.Email;
+      string email = obj.Email;
       // Unlike Name, an empty Email is dropped as well as a null one. On the wire "" and null look
       // the same, and a reader leaves Email at whatever the object already held. Name still sends
       // "" as a zero-length field 2.
-      if (__v == null) {
+      if (email == null) {
         {
           break;
         };
-      } else if (__v == "")  {
+      } else if (email == "")  {
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (email, dest);
       };
     } while (false);
     // Re-emits fields that Read did not recognise, so a message that is read and written again
@@ -58,14 +58,14 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         obj.Id = source.ReadInt32();
         break;
         case 2: {
-          string __v = source.ReadString();
+          string name = source.ReadString();
           // A null from ReadString leaves the existing Name in place instead of clearing it.
-          if (__v != null) obj.Name = __v;
+          if (name != null) obj.Name = name;
         }
         break;
         case 3: {
-          string __v = source.ReadString();
-          if (__v != null) obj.Email = __v;
+          string email = source.ReadString();
+          if (email != null) obj.Email = email;
         }
         break;
         default:
@@ -152,28 +152,28 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteInt32 (obj.Id, dest);
     do {
-      string __v = obj.Name;
-      if (__v == null) {
+      string name = obj.Name;
+      if (name == null) {
         {
           break;
         };
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (name, dest);
       };
     } while (false);
     do {
-      string __v = obj.Email;
+      string email = obj.Email;
       // Same rule as in the reply: a null or empty Email omits field 3, while an empty Name is
       // still written.
-      if (__v == null) {
+      if (email == null) {
         {
           break;
         };
-      } else if (__v == "")  {
+      } else if (email == "")  {
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (email, dest);
       };
     } while (false);
     ProtoBuf.ProtoWriter.AppendExtensionData (obj, dest);
@@ -190,13 +190,13 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
         obj.Id = source.ReadInt32();
         break;
         case 2: {
-          string __v = source.ReadString();
-          if (__v != null) obj.Name = __v;
+          string name = source.ReadString();
+          if (name != null) obj.Name = name;
         }
         break;
         case 3: {
-          string __v = source.ReadString();
-          if (__v != null) obj.Email = __v;
+          string email = source.ReadString();
+          if (email != null) obj.Email = email;
         }
         break;
         default:
@@ -280,14 +280,14 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
     // TalkType follows as field 2 every time.
     if (obj.GetType() != typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientBattleLuaMessage.LuaMsg_Client2Battle_SendTalkMsgRoom_Request), obj.GetType());
     do {
-      string __v = obj.TalkMsg;
-      if (__v == null) {
+      string talkMsg = obj.TalkMsg;
+      if (talkMsg == null) {
         {
           break;
         };
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (talkMsg, dest);
       };
     } while (false);
     ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.Variant, dest);
@@ -303,8 +303,8 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       }
       switch ((num)) {
         case 1: {
-          string __v = source.ReadString();
-          if (__v != null) obj.TalkMsg = __v;
+          string talkMsg = source.ReadString();
+          if (talkMsg != null) obj.TalkMsg = talkMsg;
         }
         break;
         case 2:
@@ -419,25 +419,25 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
   private static void Write (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole obj, ProtoBuf.ProtoWriter dest) {
     if (obj.GetType() != typeof (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::ClientLobbyCSharpMessage.Msg_Client2Lobby_CreateRole), obj.GetType());
     do {
-      string __v = obj.Account;
-      if (__v == null) {
+      string account = obj.Account;
+      if (account == null) {
         {
           break;
         };
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (account, dest);
       };
     } while (false);
     do {
-      string __v = obj.RoleName;
-      if (__v == null) {
+      string roleName = obj.RoleName;
+      if (roleName == null) {
         {
           break;
         };
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader (2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString (__v, dest);
+        ProtoBuf.ProtoWriter.WriteString (roleName, dest);
       };
     } while (false);
     ProtoBuf.ProtoWriter.WriteFieldHeader (3, ProtoBuf.WireType.Variant, dest);
@@ -453,14 +453,14 @@ public sealed partial class ServerProtobufSerializer : ProtoBuf.Meta.TypeModel {
       }
       switch ((num)) {
         case 1: {
-          string __v = source.ReadString();
+          string account = source.ReadString();
           // A null string keeps the current Account, the same rule as RoleName below.
-          if (__v != null) obj.Account = __v;
+          if (account != null) obj.Account = account;
         }
         break;
         case 2: {
-          string __v = source.ReadString();
-          if (__v != null) obj.RoleName = __v;
+          string roleName = source.ReadString();
+          if (roleName != null) obj.RoleName = roleName;
         }
         break;
         case 3:

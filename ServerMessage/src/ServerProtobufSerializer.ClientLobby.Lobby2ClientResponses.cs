@@ -94,41 +94,41 @@ ulong val;
 val = obj.Guid;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(val, writer);
-bool val2;
-val2 = obj.IsCombatReady;
+bool isCombatReady;
+isCombatReady = obj.IsCombatReady;
 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteBoolean(val2, writer);
-val2 = obj.IsCombatStart;
+ProtoWriter.WriteBoolean(isCombatReady, writer);
+bool isCombatStart = obj.IsCombatStart;
 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteBoolean(val2, writer);
-val2 = obj.IsCombatOver;
+ProtoWriter.WriteBoolean(isCombatStart, writer);
+bool isCombatOver = obj.IsCombatOver;
 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteBoolean(val2, writer);
+ProtoWriter.WriteBoolean(isCombatOver, writer);
 // Ip is skipped when it is null or empty, and Port, AuthKey and BattleId are skipped when they are
 // zero. A reader then leaves those members at whatever the new object holds. RoleEnterResult, by
 // contrast, always writes its scalars, even zeros.
 if (obj.Ip != null && obj.Ip != "") {
-global::System.String val3 = obj.Ip;
+global::System.String ip = obj.Ip;
 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
-ProtoWriter.WriteString(val3, writer);
+ProtoWriter.WriteString(ip, writer);
 }
-int val4;
+int port;
 if (obj.Port != default(int)) {
-val4 = obj.Port;
+port = obj.Port;
 ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val4, writer);
+ProtoWriter.WriteInt32(port, writer);
 }
-uint val5;
+uint authKey;
 if (obj.AuthKey != default(uint)) {
-val5 = obj.AuthKey;
+authKey = obj.AuthKey;
 ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteUInt32(val5, writer);
+ProtoWriter.WriteUInt32(authKey, writer);
 }
-int val6;
+int battleId;
 if (obj.BattleId != default(int)) {
-val6 = obj.BattleId;
+battleId = obj.BattleId;
 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val6, writer);
+ProtoWriter.WriteInt32(battleId, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 }
@@ -143,52 +143,52 @@ break;
 }
 case 2: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-bool val2;
-val2 = reader.ReadBoolean();
-obj.IsCombatReady = val2;
+bool isCombatReady;
+isCombatReady = reader.ReadBoolean();
+obj.IsCombatReady = isCombatReady;
 break;
 }
 case 3: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-bool val2;
-val2 = reader.ReadBoolean();
-obj.IsCombatStart = val2;
+bool isCombatStart;
+isCombatStart = reader.ReadBoolean();
+obj.IsCombatStart = isCombatStart;
 break;
 }
 case 4: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-bool val2;
-val2 = reader.ReadBoolean();
-obj.IsCombatOver = val2;
+bool isCombatOver;
+isCombatOver = reader.ReadBoolean();
+obj.IsCombatOver = isCombatOver;
 break;
 }
 case 5: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-global::System.String val3;
-val3 = reader.ReadString();
+global::System.String ip;
+ip = reader.ReadString();
 // A null result leaves the existing value in place rather than clearing it.
-if (val3 != null) obj.Ip = val3;
+if (ip != null) obj.Ip = ip;
 break;
 }
 case 6: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-int val4;
-val4 = reader.ReadInt32();
-obj.Port = val4;
+int port;
+port = reader.ReadInt32();
+obj.Port = port;
 break;
 }
 case 7: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-uint val5;
-val5 = reader.ReadUInt32();
-obj.AuthKey = val5;
+uint authKey;
+authKey = reader.ReadUInt32();
+obj.AuthKey = authKey;
 break;
 }
 case 8: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_ResponseRoomInfo(), reader);
-int val6;
-val6 = reader.ReadInt32();
-obj.BattleId = val6;
+int battleId;
+battleId = reader.ReadInt32();
+obj.BattleId = battleId;
 break;
 }
 default:
@@ -205,37 +205,37 @@ int val;
 val = obj.ResultCode;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteInt32(val, writer);
-ulong val2;
-val2 = obj.Guid;
+ulong guid;
+guid = obj.Guid;
 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteUInt64(val2, writer);
+ProtoWriter.WriteUInt64(guid, writer);
 // Only null is skipped here, so an empty RoleName is still sent as a zero-length string, unlike Ip
 // above.
 if (obj.RoleName != null) {
-global::System.String val3 = obj.RoleName;
+global::System.String roleName = obj.RoleName;
 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-ProtoWriter.WriteString(val3, writer);
+ProtoWriter.WriteString(roleName, writer);
 }
-int val4;
-val4 = obj.Exp;
+int exp;
+exp = obj.Exp;
 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val4, writer);
-int val5;
-val5 = obj.Level;
+ProtoWriter.WriteInt32(exp, writer);
+int level;
+level = obj.Level;
 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val5, writer);
-bool val6;
-val6 = obj.IsBoy;
+ProtoWriter.WriteInt32(level, writer);
+bool isBoy;
+isBoy = obj.IsBoy;
 ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteBoolean(val6, writer);
-uint val7;
-val7 = obj.AuthKey;
+ProtoWriter.WriteBoolean(isBoy, writer);
+uint authKey;
+authKey = obj.AuthKey;
 ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteUInt32(val7, writer);
-bool val8;
-val8 = obj.IsReadAllMails;
+ProtoWriter.WriteUInt32(authKey, writer);
+bool isReadAllMails;
+isReadAllMails = obj.IsReadAllMails;
 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteBoolean(val8, writer);
+ProtoWriter.WriteBoolean(isReadAllMails, writer);
 if (obj.TalentCardList != null) {
 List<int> vals = obj.TalentCardList;
 {
@@ -251,15 +251,15 @@ foreach (Msg_TalentPageStruct item in vals) {
 ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
 // Each talent page is a length-delimited sub-message. The token from StartSubItem has to go to the
 // matching EndSubItem so the length prefix is filled in.
-SubItemToken val9 = ProtoWriter.StartSubItem(item, writer);
+SubItemToken token = ProtoWriter.StartSubItem(item, writer);
 Write(item, writer);
-ProtoWriter.EndSubItem(val9, writer);
+ProtoWriter.EndSubItem(token, writer);
 }
 }
-bool val10;
-val10 = obj.HasAvailableQuestion;
+bool hasAvailableQuestion;
+hasAvailableQuestion = obj.HasAvailableQuestion;
 ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteBoolean(val10, writer);
+ProtoWriter.WriteBoolean(hasAvailableQuestion, writer);
 ProtoWriter.AppendExtensionData(obj, writer);
 }
 private static Msg_Lobby2Client_RoleEnterResult Read(Msg_Lobby2Client_RoleEnterResult obj, ProtoReader reader) {
@@ -273,51 +273,51 @@ break;
 }
 case 2: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-ulong val2;
-val2 = reader.ReadUInt64();
-obj.Guid = val2;
+ulong guid;
+guid = reader.ReadUInt64();
+obj.Guid = guid;
 break;
 }
 case 3: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-global::System.String val3;
-val3 = reader.ReadString();
-if (val3 != null) obj.RoleName = val3;
+global::System.String roleName;
+roleName = reader.ReadString();
+if (roleName != null) obj.RoleName = roleName;
 break;
 }
 case 4: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-int val4;
-val4 = reader.ReadInt32();
-obj.Exp = val4;
+int exp;
+exp = reader.ReadInt32();
+obj.Exp = exp;
 break;
 }
 case 5: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-int val5;
-val5 = reader.ReadInt32();
-obj.Level = val5;
+int level;
+level = reader.ReadInt32();
+obj.Level = level;
 break;
 }
 case 6: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-bool val6;
-val6 = reader.ReadBoolean();
-obj.IsBoy = val6;
+bool isBoy;
+isBoy = reader.ReadBoolean();
+obj.IsBoy = isBoy;
 break;
 }
 case 7: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-uint val7;
-val7 = reader.ReadUInt32();
-obj.AuthKey = val7;
+uint authKey;
+authKey = reader.ReadUInt32();
+obj.AuthKey = authKey;
 break;
 }
 case 8: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-bool val8;
-val8 = reader.ReadBoolean();
-obj.IsReadAllMails = val8;
+bool isReadAllMails;
+isReadAllMails = reader.ReadBoolean();
+obj.IsReadAllMails = isReadAllMails;
 break;
 }
 case 9: {
@@ -330,17 +330,17 @@ if(vals == null) vals = new List<int>();
 if(reader.WireType != global::ProtoBuf.WireType.String) {
 int field = reader.FieldNumber;
 do {
-int val9;
-val9 = reader.ReadInt32();
-vals.Add(val9);
+int item;
+item = reader.ReadInt32();
+vals.Add(item);
 } while (reader.TryReadFieldHeader(field));
 }
 else
 {
 SubItemToken readerToken9 = ProtoReader.StartSubItem(reader);
-while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { int val9;
-val9 = reader.ReadInt32();
-vals.Add(val9);
+while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { int item;
+item = reader.ReadInt32();
+vals.Add(item);
 } ProtoReader.EndSubItem(readerToken9, reader);
 }
 
@@ -352,21 +352,21 @@ List<Msg_TalentPageStruct> vals = obj.TalentPages;
 if(vals == null) vals = new List<Msg_TalentPageStruct>();
 int field = reader.FieldNumber;
 do {
-Msg_TalentPageStruct val10;
+Msg_TalentPageStruct item;
 // Passing null makes the nested Read build a new page for every entry, so pages are never merged.
 SubItemToken readerToken10 = ProtoReader.StartSubItem(reader);
-val10 = Read((Msg_TalentPageStruct)null, reader);
+item = Read((Msg_TalentPageStruct)null, reader);
 ProtoReader.EndSubItem(readerToken10, reader);
-vals.Add(val10);
+vals.Add(item);
 } while (reader.TryReadFieldHeader(field));
 
 break;
 }
 case 11: {
 if (obj == null) ProtoReader.NoteObject(obj = new Msg_Lobby2Client_RoleEnterResult(), reader);
-bool val8;
-val8 = reader.ReadBoolean();
-obj.HasAvailableQuestion = val8;
+bool hasAvailableQuestion;
+hasAvailableQuestion = reader.ReadBoolean();
+obj.HasAvailableQuestion = hasAvailableQuestion;
 break;
 }
 default:
@@ -410,49 +410,49 @@ ulong val;
 val = obj.UserGuid;
 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 ProtoWriter.WriteUInt64(val, writer);
-int val2;
-val2 = obj.Rank;
+int rank;
+rank = obj.Rank;
 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val2, writer);
-int val3;
-val3 = obj.TribeId;
+ProtoWriter.WriteInt32(rank, writer);
+int tribeId;
+tribeId = obj.TribeId;
 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val3, writer);
+ProtoWriter.WriteInt32(tribeId, writer);
 if (obj.UserName != null) {
-global::System.String val4 = obj.UserName;
+global::System.String userName = obj.UserName;
 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-ProtoWriter.WriteString(val4, writer);
+ProtoWriter.WriteString(userName, writer);
 }
-int val5;
-val5 = obj.TeamType;
+int teamType;
+teamType = obj.TeamType;
 ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val5, writer);
-// The locals val2, val3 and val5 are reused for later int fields. Only the field number passed to
-// the header decides where a value lands, so the header and the member must change together.
-val2 = obj.CurLv;
+ProtoWriter.WriteInt32(teamType, writer);
+// Only the field number passed to the header decides where a value lands, so the header and the
+// member must change together.
+int curLv = obj.CurLv;
 ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val2, writer);
-val3 = obj.TalentCardId;
+ProtoWriter.WriteInt32(curLv, writer);
+int talentCardId = obj.TalentCardId;
 ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val3, writer);
-val5 = obj.DieTimes;
+ProtoWriter.WriteInt32(talentCardId, writer);
+int dieTimes = obj.DieTimes;
 ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val5, writer);
-int val6;
-val6 = obj.EliminateMerNum;
+ProtoWriter.WriteInt32(dieTimes, writer);
+int eliminateMerNum;
+eliminateMerNum = obj.EliminateMerNum;
 ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val6, writer);
-int val7;
-val7 = obj.ForceType;
+ProtoWriter.WriteInt32(eliminateMerNum, writer);
+int forceType;
+forceType = obj.ForceType;
 ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val7, writer);
-uint val8;
-val8 = obj.BattleTime;
+ProtoWriter.WriteInt32(forceType, writer);
+uint battleTime;
+battleTime = obj.BattleTime;
 ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteUInt32(val8, writer);
-val2 = obj.Res;
+ProtoWriter.WriteUInt32(battleTime, writer);
+int res = obj.Res;
 ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-ProtoWriter.WriteInt32(val2, writer);
+ProtoWriter.WriteInt32(res, writer);
 ProtoWriter.AppendExtensionData(obj, writer);
 }
 }

@@ -44,8 +44,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value2 = reader.ReadInt32();
-                        obj.Rank = value2;
+                        int rank = reader.ReadInt32();
+                        obj.Rank = rank;
                         continue;
                     }
                     case 3:
@@ -56,8 +56,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value3 = reader.ReadInt32();
-                        obj.TribeId = value3;
+                        int tribeId = reader.ReadInt32();
+                        obj.TribeId = tribeId;
                         continue;
                     }
                     case 4:
@@ -86,8 +86,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value4 = reader.ReadInt32();
-                        obj.TeamType = value4;
+                        int teamType = reader.ReadInt32();
+                        obj.TeamType = teamType;
                         continue;
                     }
                     case 6:
@@ -98,8 +98,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value5 = reader.ReadInt32();
-                        obj.CurLv = value5;
+                        int curLv = reader.ReadInt32();
+                        obj.CurLv = curLv;
                         continue;
                     }
                     case 7:
@@ -110,8 +110,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value6 = reader.ReadInt32();
-                        obj.TalentCardId = value6;
+                        int talentCardId = reader.ReadInt32();
+                        obj.TalentCardId = talentCardId;
                         continue;
                     }
                     case 8:
@@ -122,8 +122,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value7 = reader.ReadInt32();
-                        obj.DieTimes = value7;
+                        int dieTimes = reader.ReadInt32();
+                        obj.DieTimes = dieTimes;
                         continue;
                     }
                     case 9:
@@ -134,8 +134,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value8 = reader.ReadInt32();
-                        obj.EliminateMerNum = value8;
+                        int eliminateMerNum = reader.ReadInt32();
+                        obj.EliminateMerNum = eliminateMerNum;
                         continue;
                     }
                     case 10:
@@ -146,8 +146,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value9 = reader.ReadInt32();
-                        obj.ForceType = value9;
+                        int forceType = reader.ReadInt32();
+                        obj.ForceType = forceType;
                         continue;
                     }
                     case 11:
@@ -161,8 +161,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         // BattleTime is read as an unsigned 32-bit varint. The writer side must
                         // use WriteUInt32 with the same field number, or values at and above 2^31
                         // will not survive the round trip.
-                        uint value10 = reader.ReadUInt32();
-                        obj.BattleTime = value10;
+                        uint battleTime = reader.ReadUInt32();
+                        obj.BattleTime = battleTime;
                         continue;
                     }
                     case 12:
@@ -173,8 +173,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        int value11 = reader.ReadInt32();
-                        obj.Res = value11;
+                        int res = reader.ReadInt32();
+                        obj.Res = res;
                         continue;
                     }
                 }
@@ -259,8 +259,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        long value2 = reader.ReadInt64();
-                        obj.SendPongTime = value2;
+                        long sendPongTime = reader.ReadInt64();
+                        obj.SendPongTime = sendPongTime;
                         continue;
                     }
                 }
@@ -606,8 +606,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
-                                int item2 = reader.ReadInt32();
-                                talentPage.Add(item2);
+                                int item = reader.ReadInt32();
+                                talentPage.Add(item);
                             }
                             ProtoReader.EndSubItem(token, reader);
                         }
@@ -693,8 +693,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    ulong value2 = reader.ReadUInt64();
-                    obj.SendInviteGuid = value2;
+                    ulong sendInviteGuid = reader.ReadUInt64();
+                    obj.SendInviteGuid = sendInviteGuid;
                     continue;
                 }
             }

@@ -10,10 +10,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
     /// </summary>
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseRefuseToAddFriend instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or enclosing sub-item, which ends the
       // loop.
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
         // The instance is created lazily on the first field so that a caller-supplied instance is
         // reused (merged into). NoteObject registers the new object with the reader before any
@@ -66,10 +66,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseSearchfriend Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseSearchfriend instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -101,8 +101,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             }
             // A FriendType written negative arrives as a 10-byte varint, and ReadInt32 truncates
             // it back to the same negative int.
-            int num2 = source.ReadInt32();
-            instance.FriendType = num2;
+            int friendType = source.ReadInt32();
+            instance.FriendType = friendType;
             continue;
           default:
             if (instance == null)
@@ -138,8 +138,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseStartCombat instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
         if (instance == null)
         {
@@ -185,10 +185,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -196,8 +196,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest();
               ProtoReader.NoteObject(instance, source);
             }
-            int num2 = source.ReadInt32();
-            instance.Id = num2;
+            int id = source.ReadInt32();
+            instance.Id = id;
             continue;
           case 2:
             if (instance == null)
@@ -260,10 +260,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -271,8 +271,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTribeInfo();
               ProtoReader.NoteObject(instance, source);
             }
-            int num2 = source.ReadInt32();
-            instance.Id = num2;
+            int id = source.ReadInt32();
+            instance.Id = id;
             continue;
           case 2:
             if (instance == null)
@@ -313,8 +313,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUnfriend Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUnfriend instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
         if (instance == null)
         {
@@ -354,10 +354,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUserMailList Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseUserMailList instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -419,10 +419,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SendIdentitySetResponse Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SendIdentitySetResponse instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -448,12 +448,12 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               while (source.TryReadFieldHeader(field1));
               continue;
             }
-            SubItemToken num2 = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             // Drains varints until the end of the packed block. For example, a block of length 3
             // holding 01 02 03 yields three ints.
             while (ProtoReader.HasSubValue(WireType.Variant, source))
               list.Add(source.ReadInt32());
-            ProtoReader.EndSubItem(num2, source);
+            ProtoReader.EndSubItem(token, source);
             continue;
           default:
             if (instance == null)
@@ -488,10 +488,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SetIdentitySetResponse Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_SetIdentitySetResponse instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -541,10 +541,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -552,8 +552,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response();
               ProtoReader.NoteObject(instance, source);
             }
-            int num2 = source.ReadInt32();
-            instance.TeamNo = num2;
+            int teamNo = source.ReadInt32();
+            instance.TeamNo = teamNo;
             continue;
           case 2:
             if (instance == null)
@@ -561,8 +561,8 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_StartTeamMatch_Response();
               ProtoReader.NoteObject(instance, source);
             }
-            ulong num3 = source.ReadUInt64();
-            instance.TeamLeaderGuid = num3;
+            ulong teamLeaderGuid = source.ReadUInt64();
+            instance.TeamLeaderGuid = teamLeaderGuid;
             continue;
           default:
             if (instance == null)
@@ -602,10 +602,10 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
 
     private static ClientLobbyLuaMessage.LuaMsg_Lobby2Client_TeamStateChange_Response Read(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_TeamStateChange_Response instance, global::ProtoBuf.ProtoReader source)
     {
-      int num1;
-      while ((num1 = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num1)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -617,9 +617,9 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             // same object instead of replacing it, following protobuf's rule that repeated
             // embedded messages merge.
             ClientLobbyLuaMessage.LuaMsg_TeamStruct luaMsgTeamStruct1 = instance.TeamInfo;
-            SubItemToken num2 = ProtoReader.StartSubItem(source);
+            SubItemToken token = ProtoReader.StartSubItem(source);
             ClientLobbyLuaMessage.LuaMsg_TeamStruct luaMsgTeamStruct2 = ServerProtobufSerializer.Read(luaMsgTeamStruct1, source);
-            ProtoReader.EndSubItem(num2, source);
+            ProtoReader.EndSubItem(token, source);
             ClientLobbyLuaMessage.LuaMsg_TeamStruct luaMsgTeamStruct3 = luaMsgTeamStruct2;
             // TeamInfo is only overwritten with a non-null result, so a previously set value is
             // never cleared by this path.

@@ -27,8 +27,8 @@
                             }
                             // Id is read as int32 and assigned directly. A repeated field 1
                             // overwrites the earlier value.
-                            int num1 = source.ReadInt32();
-                            instance.Id = num1;
+                            int id = source.ReadInt32();
+                            instance.Id = id;
                             continue;
                         }
                 }
@@ -138,8 +138,8 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_MatchResult();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num1 = source.ReadInt32();
-                            instance.Port = num1;
+                            int port = source.ReadInt32();
+                            instance.Port = port;
                             continue;
                         }
                     case 4: {
@@ -149,8 +149,8 @@
                             }
                             // AuthKey is read as uint32. Wire values outside that range are
                             // handled by the reader rather than by this code.
-                            uint num2 = source.ReadUInt32();
-                            instance.AuthKey = num2;
+                            uint authKey = source.ReadUInt32();
+                            instance.AuthKey = authKey;
                             continue;
                         }
                 }
@@ -238,8 +238,8 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num1 = source.ReadInt32();
-                            instance.Id = num1;
+                            int id = source.ReadInt32();
+                            instance.Id = id;
                             continue;
                         }
                     case 2: {
@@ -337,8 +337,8 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num1 = source.ReadInt32();
-                            instance.Id = num1;
+                            int id = source.ReadInt32();
+                            instance.Id = id;
                             continue;
                         }
                     case 2: {
@@ -402,10 +402,10 @@
                                 instance = new global::ServerMessage.Msg_Battle2Lobby_BattleFinish();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num1 = source.ReadUInt64();
+                            ulong userGuid = source.ReadUInt64();
                             // UserGuid is overwritten each time field 1 appears, so the last
                             // occurrence wins.
-                            instance.UserGuid = num1;
+                            instance.UserGuid = userGuid;
                             continue;
                         }
                     case 2: {
@@ -520,8 +520,8 @@ Write(item, dest);
                                 instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num1 = source.ReadInt32();
-                            instance.RoomId = num1;
+                            int roomId = source.ReadInt32();
+                            instance.RoomId = roomId;
                             continue;
                         }
                     case 2: {
@@ -530,8 +530,8 @@ Write(item, dest);
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             // Any non-zero varint decodes as true, per the protobuf bool encoding.
-                            bool num2 = source.ReadBoolean();
-                            instance.IsSuccess = num2;
+                            bool isSuccess = source.ReadBoolean();
+                            instance.IsSuccess = isSuccess;
                             continue;
                         }
                     case 3: {
@@ -539,8 +539,8 @@ Write(item, dest);
                                 instance = new global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num3 = source.ReadInt32();
-                            instance.BattleId = num3;
+                            int battleId = source.ReadInt32();
+                            instance.BattleId = battleId;
                             continue;
                         }
                     case 4: {
@@ -603,8 +603,8 @@ Write(item, dest);
                                 instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            ulong num1 = source.ReadUInt64();
-                            instance.Guid = num1;
+                            ulong guid = source.ReadUInt64();
+                            instance.Guid = guid;
                             continue;
                         }
                     case 2: {
@@ -612,8 +612,8 @@ Write(item, dest);
                                 instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num2 = source.ReadInt32();
-                            instance.RoomId = num2;
+                            int roomId = source.ReadInt32();
+                            instance.RoomId = roomId;
                             continue;
                         }
                     case 3: {
@@ -621,8 +621,8 @@ Write(item, dest);
                                 instance = new global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int num3 = source.ReadInt32();
-                            instance.RoomState = num3;
+                            int roomState = source.ReadInt32();
+                            instance.RoomState = roomState;
                             continue;
                         }
                 }

@@ -393,12 +393,12 @@ using ServerMessage;
                 }
                 else
                 {
-                  SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                  SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                   // HasSubValue turns false once the packed block's length prefix is used up, so
                   // reading stops exactly at the block's end.
                   while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                     users.Add(source.ReadUInt64());
-                  global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+                  global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
               }
             }

@@ -56,14 +56,14 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
                     break;
                 case 6:
                     if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::ServerMessage.Msg_DataBase2Lobby_LoadResult(), source);
-                    var list2 = obj.LoadResults;
-                    if (list2 == null) list2 = new global::System.Collections.Generic.List<global::ServerMessage.Msg_DataBase2Lobby_LoadResultRow>();
+                    var loadResults = obj.LoadResults;
+                    if (loadResults == null) loadResults = new global::System.Collections.Generic.List<global::ServerMessage.Msg_DataBase2Lobby_LoadResultRow>();
                     token = source.FieldNumber;
                     do {
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         var row = Read((global::ServerMessage.Msg_DataBase2Lobby_LoadResultRow)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        list2.Add(row);
+                        loadResults.Add(row);
                     } while (source.TryReadFieldHeader(token));
                     break;
                 default:
