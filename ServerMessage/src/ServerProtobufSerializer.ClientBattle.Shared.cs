@@ -63,10 +63,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                         // TryReadFieldHeader consumes the next header only when it repeats this
                         // field number. Otherwise it leaves that header for the outer loop, so a
                         // different field that follows is still handled by the switch.
-                        int fieldNumber2 = reader.FieldNumber;
+                        int field = reader.FieldNumber;
                         do
                             list.Add(reader.ReadInt32());
-                        while (reader.TryReadFieldHeader(fieldNumber2));
+                        while (reader.TryReadFieldHeader(field));
                     }
                     else
                     {
@@ -625,10 +625,10 @@ public sealed partial class ServerProtobufSerializer : TypeModel
                     // Msg_LockStepAction.
                     if (reader.WireType != WireType.String)
                     {
-                        int fieldNumber2 = reader.FieldNumber;
+                        int field = reader.FieldNumber;
                         do
                             (TalentPageIndex).Add(reader.ReadInt32());
-                        while (reader.TryReadFieldHeader(fieldNumber2));
+                        while (reader.TryReadFieldHeader(field));
                     }
                     else
                     {

@@ -337,11 +337,11 @@ vals.Add(item);
 }
 else
 {
-SubItemToken readerToken9 = ProtoReader.StartSubItem(reader);
+SubItemToken token = ProtoReader.StartSubItem(reader);
 while(ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) { int item;
 item = reader.ReadInt32();
 vals.Add(item);
-} ProtoReader.EndSubItem(readerToken9, reader);
+} ProtoReader.EndSubItem(token, reader);
 }
 
 break;
@@ -354,9 +354,9 @@ int field = reader.FieldNumber;
 do {
 Msg_TalentPageStruct item;
 // Passing null makes the nested Read build a new page for every entry, so pages are never merged.
-SubItemToken readerToken10 = ProtoReader.StartSubItem(reader);
+SubItemToken token = ProtoReader.StartSubItem(reader);
 item = Read((Msg_TalentPageStruct)null, reader);
-ProtoReader.EndSubItem(readerToken10, reader);
+ProtoReader.EndSubItem(token, reader);
 vals.Add(item);
 } while (reader.TryReadFieldHeader(field));
 

@@ -83,7 +83,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             // TryReadFieldHeader consumes the next header only if it carries this same field
             // number. A run of adjacent field-1 items is therefore read in one loop, while a
             // later, non-adjacent field-1 item re-enters this case.
-            int field1 = source.FieldNumber;
+            int field = source.FieldNumber;
             do
             {
               SubItemToken token = ProtoReader.StartSubItem(source);
@@ -91,7 +91,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               ProtoReader.EndSubItem(token, source);
               list.Add(item);
             }
-            while (source.TryReadFieldHeader(field1));
+            while (source.TryReadFieldHeader(field));
             continue;
           case 2:
             if (instance == null)
@@ -165,20 +165,20 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       int num = instance.Id;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
-      string str1 = instance.Name;
+      string name = instance.Name;
       // Name is skipped only when null. An empty Name is still written as field 2 with length 0.
-      if (str1 != null)
+      if (name != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-        ProtoWriter.WriteString(str1, dest);
+        ProtoWriter.WriteString(name, dest);
       }
-      string str2 = instance.Email;
+      string email = instance.Email;
       // Unlike Name, an empty Email is omitted as well, so on read the Email property keeps its
       // existing value rather than becoming "".
-      if (str2 != null && str2 != "")
+      if (email != null && email != "")
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-        ProtoWriter.WriteString(str2, dest);
+        ProtoWriter.WriteString(email, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -205,11 +205,11 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest();
               ProtoReader.NoteObject(instance, source);
             }
-            string str1 = source.ReadString();
+            string name = source.ReadString();
             // A null result never overwrites the property. Only a string actually read replaces
             // the current value.
-            if (str1 != null)
-              instance.Name = str1;
+            if (name != null)
+              instance.Name = name;
             continue;
           case 3:
             if (instance == null)
@@ -217,9 +217,9 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               instance = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseTest();
               ProtoReader.NoteObject(instance, source);
             }
-            string str2 = source.ReadString();
-            if (str2 != null)
-              instance.Email = str2;
+            string email = source.ReadString();
+            if (email != null)
+              instance.Email = email;
             continue;
           default:
             if (instance == null)
@@ -370,7 +370,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               list = new List<ClientLobbyLuaMessage.LuaMsg_UserMailData>();
             // Same run-reading rule as for search results: adjacent field-1 headers are consumed
             // together, and anything else falls back to the outer switch.
-            int field1 = source.FieldNumber;
+            int field = source.FieldNumber;
             do
             {
               SubItemToken token = ProtoReader.StartSubItem(source);
@@ -378,7 +378,7 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
               ProtoReader.EndSubItem(token, source);
               list.Add(item);
             }
-            while (source.TryReadFieldHeader(field1));
+            while (source.TryReadFieldHeader(field));
             continue;
           default:
             if (instance == null)
@@ -440,12 +440,12 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             {
               // Unpacked form: each element arrives under its own field-1 header, so consecutive
               // headers with the same number are consumed here in one run.
-              int field1 = source.FieldNumber;
+              int field = source.FieldNumber;
               do
               {
                 list.Add(source.ReadInt32());
               }
-              while (source.TryReadFieldHeader(field1));
+              while (source.TryReadFieldHeader(field));
               continue;
             }
             SubItemToken token = ProtoReader.StartSubItem(source);
@@ -533,9 +533,9 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
       ProtoWriter.WriteInt32(num, dest);
       // The GUID is written as an unsigned 64-bit varint. Values at or above 2^63 take the full 10
       // bytes, while small values take as little as 1 byte.
-      ulong uint64 = instance.TeamLeaderGuid;
+      ulong teamLeaderGuid = instance.TeamLeaderGuid;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-      ProtoWriter.WriteUInt64(uint64, dest);
+      ProtoWriter.WriteUInt64(teamLeaderGuid, dest);
       ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -616,16 +616,15 @@ public sealed partial class ServerProtobufSerializer : global::ProtoBuf.Meta.Typ
             // The existing TeamInfo is passed in, so a second field-1 occurrence merges into the
             // same object instead of replacing it, following protobuf's rule that repeated
             // embedded messages merge.
-            ClientLobbyLuaMessage.LuaMsg_TeamStruct luaMsgTeamStruct1 = instance.TeamInfo;
+            ClientLobbyLuaMessage.LuaMsg_TeamStruct teamInfo = instance.TeamInfo;
             SubItemToken token = ProtoReader.StartSubItem(source);
-            ClientLobbyLuaMessage.LuaMsg_TeamStruct luaMsgTeamStruct2 = ServerProtobufSerializer.Read(luaMsgTeamStruct1, source);
+            ClientLobbyLuaMessage.LuaMsg_TeamStruct merged = ServerProtobufSerializer.Read(teamInfo, source);
             ProtoReader.EndSubItem(token, source);
-            ClientLobbyLuaMessage.LuaMsg_TeamStruct luaMsgTeamStruct3 = luaMsgTeamStruct2;
             // TeamInfo is only overwritten with a non-null result, so a previously set value is
             // never cleared by this path.
-            if (luaMsgTeamStruct3 != null)
+            if (merged != null)
             {
-              instance.TeamInfo = luaMsgTeamStruct3;
+              instance.TeamInfo = merged;
               continue;
             }
             continue;

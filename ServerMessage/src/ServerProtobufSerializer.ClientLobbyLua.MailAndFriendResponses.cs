@@ -10,11 +10,11 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail), value.GetType());
 		}
-		bool tmp1 = value.IsDeleteSuccess;
+		bool isDeleteSuccess = value.IsDeleteSuccess;
 		// The flag is always written, even when false, so field 1 is present in every encoded
 		// reply of this type.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isDeleteSuccess, dest);
 		// Unknown fields kept from an earlier read are written after the known ones, so a read
 		// followed by a write keeps them.
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -32,8 +32,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMail();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsDeleteSuccess = tmp0;
+				bool isDeleteSuccess = source.ReadBoolean();
+				value.IsDeleteSuccess = isDeleteSuccess;
 				break;
 				default:
 				if ((value == null)) {
@@ -62,9 +62,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly), value.GetType());
 		}
-		bool tmp1 = value.IsDeleteSuccess;
+		bool isDeleteSuccess = value.IsDeleteSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isDeleteSuccess, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -77,8 +77,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseDeleteMailsQuickly();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsDeleteSuccess = tmp0;
+				bool isDeleteSuccess = source.ReadBoolean();
+				value.IsDeleteSuccess = isDeleteSuccess;
 				break;
 				default:
 				if ((value == null)) {
@@ -102,13 +102,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList), value.GetType());
 		}
 		if ((value.Friends != null)) {
-			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp0 = value.Friends;
+			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> friends = value.Friends;
 			// The List enumerator throws if the list changes while it is being written; the
 			// finally block disposes it even when a nested write throws.
-			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>.Enumerator tmp1 = tmp0.GetEnumerator();
+			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>.Enumerator enumerator = friends.GetEnumerator();
 			try {
-				while (tmp1.MoveNext()) {
-					ClientLobbyLuaMessage.LuaMsg_FriendInfo tmp2 = tmp1.Current;
+				while (enumerator.MoveNext()) {
+					ClientLobbyLuaMessage.LuaMsg_FriendInfo item = enumerator.Current;
 					// Each friend becomes its own field 1 entry with a length-delimited wire type,
 					// so three friends give three field 1 entries; a null or empty list writes no
 					// field 1 at all, so the two look the same on the wire.
@@ -116,20 +116,20 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					// StartSubItem and EndSubItem frame the nested message with its length; the
 					// returned token must go back to the matching EndSubItem, and the nested write
 					// must finish between the two calls.
-					SubItemToken tmp4 = ProtoWriter.StartSubItem(tmp2, dest);
-					Write(tmp2, dest);
-					ProtoWriter.EndSubItem(tmp4, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			finally {
-				tmp1.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		// Written after the list, so on the wire all field 1 entries come before field 2; the
 		// reader takes the fields in any order.
-		bool tmp5 = value.IsHaveFriendRequest;
+		bool isHaveFriendRequest = value.IsHaveFriendRequest;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp5, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isHaveFriendRequest, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -142,35 +142,35 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList();
 					ProtoReader.NoteObject(value, source);
 				}
-				List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp34 = value.Friends;
-				if ((tmp34 == null)) {
-					tmp34 = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>();
+				List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> friends = value.Friends;
+				if ((friends == null)) {
+					friends = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>();
 				}
 				// The field number is saved so consecutive entries with the same number are read
 				// in one pass; TryReadFieldHeader consumes the next header only when it matches,
 				// otherwise it is left for the outer loop.
-				int tmp35 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
-					List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> lst = tmp34;
-					SubItemToken tmp0 = ProtoReader.StartSubItem(source);
+					List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> lst = friends;
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Null is passed as the target, so each entry is read into a new element.
-					ClientLobbyLuaMessage.LuaMsg_FriendInfo tmp1 = Read((ClientLobbyLuaMessage.LuaMsg_FriendInfo)null, source);
-					ProtoReader.EndSubItem(tmp0, source);
+					ClientLobbyLuaMessage.LuaMsg_FriendInfo item = Read((ClientLobbyLuaMessage.LuaMsg_FriendInfo)null, source);
+					ProtoReader.EndSubItem(token, source);
 					// Entries are appended in wire order, duplicates are kept and nothing is
 					// cleared first, so reading into an object whose Friends list already has
 					// entries adds to them.
-					lst.Add(tmp1);
-				} while (source.TryReadFieldHeader(tmp35));
+					lst.Add(item);
+				} while (source.TryReadFieldHeader(fieldNumber));
 				break;
 				case 2:
 				if ((value == null)) {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseFriendList();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp36 = source.ReadBoolean();
+				bool isHaveFriendRequest = source.ReadBoolean();
 				// When field 2 is absent, IsHaveFriendRequest keeps whatever value the instance
 				// already held.
-				value.IsHaveFriendRequest = tmp36;
+				value.IsHaveFriendRequest = isHaveFriendRequest;
 				break;
 				default:
 				if ((value == null)) {
@@ -195,19 +195,19 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		}
 		// Same repeated field 1 layout as ResponseFriendList, but no flag field follows the list.
 		if ((value.Friends != null)) {
-			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp0 = value.Friends;
-			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>.Enumerator tmp1 = tmp0.GetEnumerator();
+			List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> friends = value.Friends;
+			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>.Enumerator enumerator = friends.GetEnumerator();
 			try {
-				while (tmp1.MoveNext()) {
-					ClientLobbyLuaMessage.LuaMsg_FriendInfo tmp2 = tmp1.Current;
+				while (enumerator.MoveNext()) {
+					ClientLobbyLuaMessage.LuaMsg_FriendInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-					SubItemToken tmp4 = ProtoWriter.StartSubItem(tmp2, dest);
-					Write(tmp2, dest);
-					ProtoWriter.EndSubItem(tmp4, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			finally {
-				tmp1.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		ProtoWriter.AppendExtensionData(value, dest);
@@ -223,18 +223,18 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(value, source);
 				}
 				// Same single-pass reading of repeated field 1 entries as in ResponseFriendList.
-				List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> tmp20 = value.Friends;
-				if ((tmp20 == null)) {
-					tmp20 = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>();
+				List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> friends = value.Friends;
+				if ((friends == null)) {
+					friends = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_FriendInfo>();
 				}
-				int tmp21 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
-					List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> lst = tmp20;
-					SubItemToken tmp0 = ProtoReader.StartSubItem(source);
-					ClientLobbyLuaMessage.LuaMsg_FriendInfo tmp1 = Read((ClientLobbyLuaMessage.LuaMsg_FriendInfo)null, source);
-					ProtoReader.EndSubItem(tmp0, source);
-					lst.Add(tmp1);
-				} while (source.TryReadFieldHeader(tmp21));
+					List<ClientLobbyLuaMessage.LuaMsg_FriendInfo> lst = friends;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					ClientLobbyLuaMessage.LuaMsg_FriendInfo item = Read((ClientLobbyLuaMessage.LuaMsg_FriendInfo)null, source);
+					ProtoReader.EndSubItem(token, source);
+					lst.Add(item);
+				} while (source.TryReadFieldHeader(fieldNumber));
 				break;
 				default:
 				if ((value == null)) {
@@ -258,9 +258,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachment), value.GetType());
 		}
 		// Same shape as ResponseDeleteMail: one bool in field 1, written even when false.
-		bool tmp1 = value.IsGetSuccess;
+		bool isGetSuccess = value.IsGetSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isGetSuccess, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -273,8 +273,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachment();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsGetSuccess = tmp0;
+				bool isGetSuccess = source.ReadBoolean();
+				value.IsGetSuccess = isGetSuccess;
 				break;
 				default:
 				if ((value == null)) {
@@ -297,9 +297,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly), value.GetType());
 		}
-		bool tmp1 = value.IsGetSuccess;
+		bool isGetSuccess = value.IsGetSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isGetSuccess, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -312,8 +312,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseGetMailAttachmentsQuickly();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsGetSuccess = tmp0;
+				bool isGetSuccess = source.ReadBoolean();
+				value.IsGetSuccess = isGetSuccess;
 				break;
 				default:
 				if ((value == null)) {
@@ -336,9 +336,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest), value.GetType());
 		}
-		bool tmp1 = value.IsHaveFriendRequest;
+		bool isHaveFriendRequest = value.IsHaveFriendRequest;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isHaveFriendRequest, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -351,8 +351,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsHaveFriendRequest();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsHaveFriendRequest = tmp0;
+				bool isHaveFriendRequest = source.ReadBoolean();
+				value.IsHaveFriendRequest = isHaveFriendRequest;
 				break;
 				default:
 				if ((value == null)) {
@@ -375,9 +375,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails), value.GetType());
 		}
-		bool tmp1 = value.IsReadAllMails;
+		bool isReadAllMails = value.IsReadAllMails;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isReadAllMails, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -390,8 +390,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseIsReadAllMails();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsReadAllMails = tmp0;
+				bool isReadAllMails = source.ReadBoolean();
+				value.IsReadAllMails = isReadAllMails;
 				break;
 				default:
 				if ((value == null)) {
@@ -417,28 +417,28 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		// Same repeated field 1 layout as the friend list, with one entry per RankInfo, written
 		// before MyRankInfo.
 		if ((value.RankList != null)) {
-			List<ClientLobbyLuaMessage.LuaMsg_RankInfo> tmp0 = value.RankList;
-			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_RankInfo>.Enumerator tmp1 = tmp0.GetEnumerator();
+			List<ClientLobbyLuaMessage.LuaMsg_RankInfo> rankList = value.RankList;
+			System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_RankInfo>.Enumerator enumerator = rankList.GetEnumerator();
 			try {
-				while (tmp1.MoveNext()) {
-					ClientLobbyLuaMessage.LuaMsg_RankInfo tmp2 = tmp1.Current;
+				while (enumerator.MoveNext()) {
+					ClientLobbyLuaMessage.LuaMsg_RankInfo item = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-					SubItemToken tmp4 = ProtoWriter.StartSubItem(tmp2, dest);
-					Write(tmp2, dest);
-					ProtoWriter.EndSubItem(tmp4, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 			finally {
-				tmp1.Dispose();
+				enumerator.Dispose();
 			}
 		}
 		// A null MyRankInfo writes no field 2, so a reader leaves its own MyRankInfo as it was.
 		if ((value.MyRankInfo != null)) {
-			ClientLobbyLuaMessage.LuaMsg_RankInfo tmp6 = value.MyRankInfo;
+			ClientLobbyLuaMessage.LuaMsg_RankInfo myRankInfo = value.MyRankInfo;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			SubItemToken tmp8 = ProtoWriter.StartSubItem(tmp6, dest);
-			Write(tmp6, dest);
-			ProtoWriter.EndSubItem(tmp8, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(myRankInfo, dest);
+			Write(myRankInfo, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
@@ -453,18 +453,18 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					ProtoReader.NoteObject(value, source);
 				}
 				// Same single-pass reading of repeated field 1 entries as in ResponseFriendList.
-				List<ClientLobbyLuaMessage.LuaMsg_RankInfo> tmp26 = value.RankList;
-				if ((tmp26 == null)) {
-					tmp26 = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_RankInfo>();
+				List<ClientLobbyLuaMessage.LuaMsg_RankInfo> rankList = value.RankList;
+				if ((rankList == null)) {
+					rankList = new System.Collections.Generic.List<ClientLobbyLuaMessage.LuaMsg_RankInfo>();
 				}
-				int tmp27 = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do {
-					List<ClientLobbyLuaMessage.LuaMsg_RankInfo> lst = tmp26;
-					SubItemToken tmp0 = ProtoReader.StartSubItem(source);
-					ClientLobbyLuaMessage.LuaMsg_RankInfo tmp1 = Read((ClientLobbyLuaMessage.LuaMsg_RankInfo)null, source);
-					ProtoReader.EndSubItem(tmp0, source);
-					lst.Add(tmp1);
-				} while (source.TryReadFieldHeader(tmp27));
+					List<ClientLobbyLuaMessage.LuaMsg_RankInfo> lst = rankList;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					ClientLobbyLuaMessage.LuaMsg_RankInfo item = Read((ClientLobbyLuaMessage.LuaMsg_RankInfo)null, source);
+					ProtoReader.EndSubItem(token, source);
+					lst.Add(item);
+				} while (source.TryReadFieldHeader(fieldNumber));
 				break;
 				case 2:
 				if ((value == null)) {
@@ -474,14 +474,13 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 				// The current MyRankInfo is passed to the nested reader as its target, so a
 				// repeated field 2 is read into the same object instead of each entry starting
 				// fresh.
-				ClientLobbyLuaMessage.LuaMsg_RankInfo tmp28 = value.MyRankInfo;
-				SubItemToken tmp30 = ProtoReader.StartSubItem(source);
-				ClientLobbyLuaMessage.LuaMsg_RankInfo tmp31 = Read(tmp28, source);
-				ProtoReader.EndSubItem(tmp30, source);
-				ClientLobbyLuaMessage.LuaMsg_RankInfo tmp32 = tmp31;
+				ClientLobbyLuaMessage.LuaMsg_RankInfo myRankInfo = value.MyRankInfo;
+				SubItemToken itemToken = ProtoReader.StartSubItem(source);
+				ClientLobbyLuaMessage.LuaMsg_RankInfo merged = Read(myRankInfo, source);
+				ProtoReader.EndSubItem(itemToken, source);
 				// An existing MyRankInfo is kept if the nested read gives back null.
-				if ((tmp32 != null)) {
-					value.MyRankInfo = tmp32;
+				if ((merged != null)) {
+					value.MyRankInfo = merged;
 				}
 				break;
 				default:
@@ -505,9 +504,9 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 		if ((value.GetType() != ((object)(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail))))) {
 			ThrowUnexpectedSubtype(typeof(ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail), value.GetType());
 		}
-		bool tmp1 = value.IsReadSuccess;
+		bool isReadSuccess = value.IsReadSuccess;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(isReadSuccess, dest);
 		ProtoWriter.AppendExtensionData(value, dest);
 	}
 	///<summary>This method reads an instance of the message and returns it.</summary>
@@ -520,8 +519,8 @@ public sealed partial class ServerProtobufSerializer : TypeModel {
 					value = new ClientLobbyLuaMessage.LuaMsg_Lobby2Client_ResponseReadMail();
 					ProtoReader.NoteObject(value, source);
 				}
-				bool tmp0 = source.ReadBoolean();
-				value.IsReadSuccess = tmp0;
+				bool isReadSuccess = source.ReadBoolean();
+				value.IsReadSuccess = isReadSuccess;
 				break;
 				default:
 				if ((value == null)) {

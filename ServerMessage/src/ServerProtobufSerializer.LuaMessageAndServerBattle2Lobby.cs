@@ -47,10 +47,10 @@
             // serialized silently as its base, because the layout here has no slot for subtype
             // data.
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_MatchResult), instance.GetType());
-            global::System.Collections.Generic.List<ulong> _tmp2 = instance.Guid;;
-            if (_tmp2 != null)
+            global::System.Collections.Generic.List<ulong> guid = instance.Guid;;
+            if (guid != null)
             {
-                global::System.Collections.Generic.List<ulong> list = _tmp2;
+                global::System.Collections.Generic.List<ulong> list = guid;
                 foreach(var item in list)
                 {
                     // Every Guid gets its own field header (unpacked). Three guids therefore cost
@@ -60,20 +60,20 @@
                     global::ProtoBuf.ProtoWriter.WriteUInt64(item, dest);
                 }
             }
-            string _tmp3 = instance.Ip;;
-            if (_tmp3 != null)
+            string ip = instance.Ip;;
+            if (ip != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_tmp3, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(ip, dest);
             }
-            int _tmp4 = instance.Port;;
+            int port = instance.Port;;
             // Port and AuthKey are written even when they are zero. Their headers are always
             // present, unlike the strings, which are skipped when null.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
-            uint _tmp5 = instance.AuthKey;;
+            global::ProtoBuf.ProtoWriter.WriteInt32(port, dest);
+            uint authKey = instance.AuthKey;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt32(_tmp5, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32(authKey, dest);
             // Extension data is appended last. Unknown fields kept from an earlier read therefore
             // follow the known fields 1 to 4.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -128,9 +128,9 @@
                             }
                             // Only a non-null string overwrites Ip. When merging into an existing
                             // instance, a null read result leaves the previous value in place.
-                            string _tmp2 = source.ReadString();;
-                            if (_tmp2 != null)
-                                instance.Ip = _tmp2;
+                            string ip = source.ReadString();;
+                            if (ip != null)
+                                instance.Ip = ip;
                             continue;
                         }
                     case 3: {
@@ -163,11 +163,11 @@
         }
         private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_RequestMatchResult), instance.GetType());
-            string _tmp2 = instance.Msg;;
-            if (_tmp2 != null)
+            string msg = instance.Msg;;
+            if (msg != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_tmp2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(msg, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -186,9 +186,9 @@
                             }
                             // As with the other strings, a null result leaves Msg untouched when
                             // merging.
-                            string _tmp2 = source.ReadString();;
-                            if (_tmp2 != null)
-                                instance.Msg = _tmp2;
+                            string msg = source.ReadString();;
+                            if (msg != null)
+                                instance.Msg = msg;
                             continue;
                         }
                 }
@@ -201,26 +201,26 @@
         }
         private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest), instance.GetType());
-            int _tmp2 = instance.Id;;
+            int id = instance.Id;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
-            string _tmp3 = instance.Name;;
-            if (_tmp3 != null)
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+            string name = instance.Name;;
+            if (name != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_tmp3, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
-            string _tmp4 = instance.Email;;
-            if (_tmp4 != null)
+            string email = instance.Email;;
+            if (email != null)
             {
                 // An empty Email is omitted as well as a null one. After a round trip an empty
                 // Email therefore comes back unchanged from whatever the target instance already
                 // held, which is null for a fresh object. Name, by contrast, is written even when
                 // it is empty.
-                if(_tmp4 != "")
+                if(email != "")
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(_tmp4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(email, dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -247,9 +247,9 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            string _tmp2 = source.ReadString();;
-                            if (_tmp2 != null)
-                                instance.Name = _tmp2;
+                            string name = source.ReadString();;
+                            if (name != null)
+                                instance.Name = name;
                             continue;
                         }
                     case 3: {
@@ -257,9 +257,9 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_ResponseTest();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            string _tmp3 = source.ReadString();;
-                            if (_tmp3 != null)
-                                instance.Email = _tmp3;
+                            string email = source.ReadString();;
+                            if (email != null)
+                                instance.Email = email;
                             continue;
                         }
                 }
@@ -272,11 +272,11 @@
         }
         private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady), instance.GetType());
-            string _tmp2 = instance.Msg;;
-            if (_tmp2 != null)
+            string msg = instance.Msg;;
+            if (msg != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(_tmp2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(msg, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -293,9 +293,9 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_SelectHeroReady();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            string _tmp2 = source.ReadString();;
-                            if (_tmp2 != null)
-                                instance.Msg = _tmp2;
+                            string msg = source.ReadString();;
+                            if (msg != null)
+                                instance.Msg = msg;
                             continue;
                         }
                 }
@@ -308,18 +308,18 @@
         }
         private static void Write(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel), instance.GetType());
-            int _tmp2 = instance.Id;;
+            int id = instance.Id;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
-            string _tmp3 = instance.Mark;;
-            if (_tmp3 != null)
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+            string mark = instance.Mark;;
+            if (mark != null)
             {
                 // Mark follows the same rule as Email above: both null and "" produce no field 2.
                 // Only a non-empty Mark reaches the wire.
-                if(_tmp3 != "")
+                if(mark != "")
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(_tmp3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(mark, dest);
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -346,9 +346,9 @@
                                 instance = new global::LuaMessage.LuaMsg_Lobby2Client_TribeOverviewPanel();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            string _tmp2 = source.ReadString();;
-                            if (_tmp2 != null)
-                                instance.Mark = _tmp2;
+                            string mark = source.ReadString();;
+                            if (mark != null)
+                                instance.Mark = mark;
                             continue;
                         }
                 }
@@ -362,18 +362,18 @@
 
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_BattleFinish instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish), instance.GetType());
-            ulong _tmp2 = instance.UserGuid;;
+            ulong userGuid = instance.UserGuid;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteUInt64(_tmp2, dest);
-            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum _tmp3 = instance.BattleResult;;
+            global::ProtoBuf.ProtoWriter.WriteUInt64(userGuid, dest);
+            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum battleResult = instance.BattleResult;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // The enum is mapped member by member rather than cast. Success goes out as 0 and Failed
             // as 1, and any other numeric value throws before anything further is written. The
             // header for field 2 has already been emitted by then.
-            switch(_tmp3)
+            switch(battleResult)
             {
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _tmp3);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, battleResult);
                     break;
                 case global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -389,7 +389,7 @@
             // The local is declared outside the loop. If field 2 appears twice, the last value
             // read wins. If field 2 is absent, BattleResult is never assigned and keeps the
             // instance's current value.
-            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum _tmp3 = default(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum);
+            global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum battleResult = default(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum);
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 switch (num) {
@@ -421,13 +421,13 @@
                                     source.ThrowEnumException(typeof(global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum), value);
                                     break;
                                 case 0:
-                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
+                                    battleResult = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Success;
                                     break;
                                 case 1:
-                                    _tmp3 = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Failed;
+                                    battleResult = global::ServerMessage.Msg_Battle2Lobby_BattleFinish.BattleResultEnum.Failed;
                                     break;
                             }
-                            instance.BattleResult = _tmp3;
+                            instance.BattleResult = battleResult;
                             continue;
                         }
                 }
@@ -479,21 +479,21 @@
         }
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_CreateRoomResult), instance.GetType());
-            int _tmp2 = instance.RoomId;;
+            int roomId = instance.RoomId;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp2, dest);
-            bool _tmp3 = instance.IsSuccess;;
+            global::ProtoBuf.ProtoWriter.WriteInt32(roomId, dest);
+            bool isSuccess = instance.IsSuccess;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // IsSuccess is always written, including false. The reader will therefore always see
             // field 2 from this writer.
-            global::ProtoBuf.ProtoWriter.WriteBoolean(_tmp3, dest);
-            int _tmp4 = instance.BattleId;;
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
+            int battleId = instance.BattleId;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
-            global::System.Collections.Generic.List<global::ServerMessage.Msg_User> _tmp5 = instance.Users;;
-            if (_tmp5 != null)
+            global::ProtoBuf.ProtoWriter.WriteInt32(battleId, dest);
+            global::System.Collections.Generic.List<global::ServerMessage.Msg_User> users = instance.Users;;
+            if (users != null)
             {
-                global::System.Collections.Generic.List<global::ServerMessage.Msg_User> list = _tmp5;
+                global::System.Collections.Generic.List<global::ServerMessage.Msg_User> list = users;
                 foreach(var item in list)
                 {
                     // Each user goes out as its own length-delimited field 4. StartSubItem
@@ -574,20 +574,20 @@ Write(item, dest);
         }
         private static void Write(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult instance, global::ProtoBuf.ProtoWriter dest) {
             if (instance.GetType() != typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult), instance.GetType());
-            ulong _tmp2 = instance.Guid;;
+            ulong guid = instance.Guid;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Guid is an unsigned 64-bit varint. Values up to 127 take one byte and the largest
             // values take ten.
-            global::ProtoBuf.ProtoWriter.WriteUInt64(_tmp2, dest);
-            int _tmp3 = instance.RoomId;;
+            global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
+            int roomId = instance.RoomId;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(roomId, dest);
             // RoomState travels as a plain int32 with no enum mapping. Any value, including
             // negatives, passes through unchecked. A negative int32 is encoded as a ten-byte
             // varint.
-            int _tmp4 = instance.RoomState;;
+            int roomState = instance.RoomState;;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(_tmp4, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(roomState, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult Read(global::ServerMessage.Msg_Battle2Lobby_LobbyUserDropResult instance, global::ProtoBuf.ProtoReader source) {

@@ -14,11 +14,11 @@ using ServerMessage;
       // the fields listed here and would drop any others without notice.
       if (obj.GetType() != (object) typeof (Msg_Battle2Lobby_ResponseRoomInfo))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_ResponseRoomInfo), obj.GetType());
-      ulong guid_2 = obj.Guid;
+      ulong guid = obj.Guid;
       // A header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. A Guid of 300
       // then follows as the two bytes 0xAC 0x02.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(guid_2, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
       bool isCombatReady = obj.IsCombatReady;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isCombatReady, dest);
@@ -221,9 +221,9 @@ using ServerMessage;
     {
       if (obj.GetType() != (object) typeof (Msg_Battle2Lobby_UserReconnectResult))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Msg_Battle2Lobby_UserReconnectResult), obj.GetType());
-      ulong guid_2 = obj.Guid;
+      ulong guid = obj.Guid;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(guid_2, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(guid, dest);
       bool isSuccess = obj.IsSuccess;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isSuccess, dest);
@@ -384,12 +384,12 @@ using ServerMessage;
                   // TryReadFieldHeader consumes the next header only when it carries this same
                   // field number. Consecutive entries are gathered here, and any other field falls
                   // back to the outer loop.
-                  int fieldNumber2 = source.FieldNumber;
+                  int field = source.FieldNumber;
                   do
                   {
                     users.Add(source.ReadUInt64());
                   }
-                  while (source.TryReadFieldHeader(fieldNumber2));
+                  while (source.TryReadFieldHeader(field));
                 }
                 else
                 {
@@ -413,7 +413,7 @@ using ServerMessage;
               List<Msg_PlayerCombatData> playerCombatInfoList = obj.PlayerCombatInfoList;
               if (playerCombatInfoList == null)
                 playerCombatInfoList = new List<Msg_PlayerCombatData>();
-              int fieldNumber2 = source.FieldNumber;
+              int field = source.FieldNumber;
               do
               {
                 List<Msg_PlayerCombatData> local = playerCombatInfoList;
@@ -424,7 +424,7 @@ using ServerMessage;
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 local.Add(flag);
               }
-              while (source.TryReadFieldHeader(fieldNumber2));
+              while (source.TryReadFieldHeader(field));
             }
           }
           else
